@@ -16,6 +16,79 @@ namespace ValdeVel.Common
         public const double T_CONSTANT = 273.15;
 
         /// <summary>
+        /// 单位换算: option is the system v is in now (0 = SI, 1 = IP); v is returned in the other
+        /// one. Unknown unit codes return v unchanged.
+        /// </summary>
+        public static double translateUnitOption(int option, string unitCode, double v)
+        {
+            if (unitCode == "0")
+            {
+                return option == 0 ? v * 1.8 + 32 : (v - 32) / 1.8;
+            }
+            double factor = 1;
+            switch (unitCode)
+            {
+                case "1":
+                case "101": factor = 14.5037738; break;      // bar -> psi
+                case "2": factor = 3412.14163; break;        // kW -> Btu/h
+                case "5": factor = 2.20462262; break;        // kg/h -> lb/h
+                case "6": factor = 0.0624279606; break;      // kg/m3 -> lb/ft3
+                case "7": factor = 0.000238845897; break;    // J/kg.K -> Btu/lb.℉
+                case "8": factor = 1.8; break;               // K -> ℉ (difference)
+            }
+            return option == 0 ? v * factor : v / factor;
+        }
+
+        /// <summary>
+        /// Unit label of unitCode in option (0 = SI, otherwise IP); "" for an unknown code.
+        /// </summary>
+        public static string getUnitOption(int option, string unitCode)
+        {
+            switch (unitCode)
+            {
+                case "0": return option == 0 ? "℃" : "℉";
+                case "1": return option == 0 ? "bar" : "psig";
+                case "101": return option == 0 ? "barA" : "psia";
+                case "2": return option == 0 ? "kW" : "Btu/h";
+                case "5": return option == 0 ? "kg/h" : "lb/h";
+                case "6": return option == 0 ? "kg/m3" : "lb/ft3";
+                case "7": return option == 0 ? "J/kg.K" : "Btu/lb.℉";
+                case "8": return option == 0 ? "K" : "℉";
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// 欧洲区数据格式: a number written with '.' gets the current culture's decimal separator.
+        /// </summary>
+        public static string translateToEurope(string s)
+        {
+            return s.Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
+        }
+
+        /// <summary>
+        /// 1 when the current culture writes decimals with '.', otherwise 0.
+        /// </summary>
+        public static int isEnglish()
+        {
+            return System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator == "." ? 1 : 0;
+        }
+
+        /// <summary>
+        /// 转速(rpm) of the series at S18 list index s18Index (0 = 50 Hz, 1 = 60 Hz): two-pole
+        /// motors for the screw series, four-pole for the piston series (SP*, SB*).
+        /// </summary>
+        public static int getS2(string screwType, int s18Index)
+        {
+            bool piston = screwType != null && (screwType.StartsWith("SP") || screwType.StartsWith("SB"));
+            if (s18Index == 1)
+            {
+                return piston ? 1750 : 3550;
+            }
+            return piston ? 1450 : 2950;
+        }
+
+        /// <summary>
         /// Must be bumped together with Version_Num when releasing. The two use different formats,
         /// so neither can be derived from the other.
         /// </summary>

@@ -66,7 +66,7 @@ namespace ValdeVel.Forms
         private string checkDouble(string sInput)
         {
             // English input is parsed as typed and never rewritten.
-            int isEnglish = SyneMex.Common.GlobalConst.isEnglish();
+            int isEnglish = ValdeVel.Common.GlobalConst.isEnglish();
             string result = sInput;
             int isValid = 0;
             if (isEnglish == 1)

@@ -75,7 +75,7 @@ namespace ValdeVel.Forms
                     try
                     {
                         nTemp = double.Parse(tempString);
-                        nTemp = SyneMex.Common.GlobalConst.translateUnitOption(0, "0", nTemp);
+                        nTemp = ValdeVel.Common.GlobalConst.translateUnitOption(0, "0", nTemp);
                         OSScrewS10.Text = nTemp.ToString();
                     }
                     catch (System.Exception expTemp)
@@ -89,7 +89,7 @@ namespace ValdeVel.Forms
                     try
                     {
                         nTemp = double.Parse(tempString);
-                        nTemp = SyneMex.Common.GlobalConst.translateUnitOption(0, "0", nTemp);
+                        nTemp = ValdeVel.Common.GlobalConst.translateUnitOption(0, "0", nTemp);
                         OSScrewS5.Text = nTemp.ToString();
                     }
                     catch (System.Exception expTemp)
@@ -187,9 +187,9 @@ namespace ValdeVel.Forms
 				double nBendTemp = double.Parse(OSScrewS10.Text);
 				if (NewForm.iUnitOption == 1)
 				{
-					nBendTemp = SyneMex.Common.GlobalConst.translateUnitOption(0, "0", nBendTemp);
+					nBendTemp = ValdeVel.Common.GlobalConst.translateUnitOption(0, "0", nBendTemp);
 					nBendTemp += 5.00;
-					nBendTemp = SyneMex.Common.GlobalConst.translateUnitOption(1, "0", nBendTemp);
+					nBendTemp = ValdeVel.Common.GlobalConst.translateUnitOption(1, "0", nBendTemp);
 					OSScrewS21.Text = nBendTemp.ToString();
 				}
 				else

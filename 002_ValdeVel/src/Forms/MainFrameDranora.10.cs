@@ -337,13 +337,13 @@ namespace ValdeVel.Forms
                     // When iUnitOption is 1, the pressure is converted before the lookup and the
                     // resulting temperature is converted back afterwards. The lookup itself always
                     // works in one unit system, and both conversions must stay paired.
-                    d1 = SyneMex.Common.GlobalConst.translateUnitOption(1, "1", d1);
+                    d1 = ValdeVel.Common.GlobalConst.translateUnitOption(1, "1", d1);
                 }
                 
                 ptemp = GlobalConst.getPressToTemp(lnName, d1, FileOperate.getCurPath());
                 if (iUnitOption == 1)
                 {
-                    ptemp = SyneMex.Common.GlobalConst.translateUnitOption(0, "1", ptemp);
+                    ptemp = ValdeVel.Common.GlobalConst.translateUnitOption(0, "1", ptemp);
                 }
                 OSScrewS10.Text = ptemp.ToString();
             }
@@ -374,14 +374,14 @@ namespace ValdeVel.Forms
                
                 if (iUnitOption == 1)
                 {
-                    d1 = SyneMex.Common.GlobalConst.translateUnitOption(1, "1", d1);
+                    d1 = ValdeVel.Common.GlobalConst.translateUnitOption(1, "1", d1);
                 }
 
                 ptemp = GlobalConst.getPressToTemp(lnName, d1, FileOperate.getCurPath());
 
                 if (iUnitOption == 1)
                 {
-                    ptemp = SyneMex.Common.GlobalConst.translateUnitOption(0, "1", ptemp);
+                    ptemp = ValdeVel.Common.GlobalConst.translateUnitOption(0, "1", ptemp);
                 }
 
                 OSScrewS5.Text = ptemp.ToString();
@@ -454,7 +454,7 @@ namespace ValdeVel.Forms
                 // "1".
                 if (iUnitOption == 1)
                 {
-                    tvap = SyneMex.Common.GlobalConst.translateUnitOption(1,"0",tvap);
+                    tvap = ValdeVel.Common.GlobalConst.translateUnitOption(1,"0",tvap);
                 }
                 {
 
@@ -490,7 +490,7 @@ namespace ValdeVel.Forms
                 double tvap = System.Double.Parse(hasht);
                 if (iUnitOption == 1)
                 {
-                    tvap = SyneMex.Common.GlobalConst.translateUnitOption(1, "0", tvap);
+                    tvap = ValdeVel.Common.GlobalConst.translateUnitOption(1, "0", tvap);
                 }
                 {
 

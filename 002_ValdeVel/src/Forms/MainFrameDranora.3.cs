@@ -444,7 +444,7 @@ namespace ValdeVel.Forms
                             // is stripped from the Tag and the rest is passed with iUnitOption as
                             // the unit code; for example, Tag "UNIT2" gives code "2". An empty
                             // result leaves the translated text in place.
-                            string labelunit = SyneMex.Common.GlobalConst.getUnitOption(iUnitOption, lbl.Tag.ToString().Replace("UNIT", ""));
+                            string labelunit = ValdeVel.Common.GlobalConst.getUnitOption(iUnitOption, lbl.Tag.ToString().Replace("UNIT", ""));
                             if (labelunit.Length > 0)
                             {
                                 lbl.Text = labelunit;
@@ -593,7 +593,7 @@ namespace ValdeVel.Forms
                             // Same unit rule as in ChangeLanguageForPanelControl: translate first,
                             // then let a non-empty unit text from the code left after removing
                             // "UNIT" replace it.
-                            string labelunit = SyneMex.Common.GlobalConst.getUnitOption(iUnitOption, lbl.Tag.ToString().Replace("UNIT", ""));
+                            string labelunit = ValdeVel.Common.GlobalConst.getUnitOption(iUnitOption, lbl.Tag.ToString().Replace("UNIT", ""));
                             if (labelunit.Length > 0)
                             {
                                 lbl.Text = labelunit;
@@ -738,9 +738,9 @@ namespace ValdeVel.Forms
                 this.gridView1.Columns[0].Caption = IniFileReader.Reader("ResultType", "型号");
                 // Columns 1 to 3 append the unit text for the current iUnitOption in parentheses,
                 // so this has to be called again after the unit system changes.
-                this.gridView1.Columns[1].Caption = IniFileReader.Reader("ResultS6", "制冷剂质量流量") + "(" + SyneMex.Common.GlobalConst.getUnitOption(iUnitOption, "5") + ")";
-                this.gridView1.Columns[2].Caption = IniFileReader.Reader("ResultQE", "制冷量") + "(" + SyneMex.Common.GlobalConst.getUnitOption(iUnitOption, "2") + ")";
-                this.gridView1.Columns[3].Caption = IniFileReader.Reader("ResultInputP", "输入功率") + "(" + SyneMex.Common.GlobalConst.getUnitOption(iUnitOption, "2") + ")";
+                this.gridView1.Columns[1].Caption = IniFileReader.Reader("ResultS6", "制冷剂质量流量") + "(" + ValdeVel.Common.GlobalConst.getUnitOption(iUnitOption, "5") + ")";
+                this.gridView1.Columns[2].Caption = IniFileReader.Reader("ResultQE", "制冷量") + "(" + ValdeVel.Common.GlobalConst.getUnitOption(iUnitOption, "2") + ")";
+                this.gridView1.Columns[3].Caption = IniFileReader.Reader("ResultInputP", "输入功率") + "(" + ValdeVel.Common.GlobalConst.getUnitOption(iUnitOption, "2") + ")";
                 this.gridView1.Columns[4].Caption = IniFileReader.Reader("ResultCop", "COP");
             }
             catch (Exception)
