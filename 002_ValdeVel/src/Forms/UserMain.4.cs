@@ -207,7 +207,7 @@ namespace ValdeVel.Forms {
           }
           // row[0] takes the label before ';'. If the split fails, the cell gets a single space.
           try {
-            row[0] = ___Helper.Split(Val, ";")[0];
+            row[0] = Helper.Split(Val, ";")[0];
 
           } catch (Exception) {
 
@@ -218,7 +218,7 @@ namespace ValdeVel.Forms {
           // gets an empty string. If the split fails, row[1] becomes a space and row[2] is left
           // unset.
           try {
-            attrVal = ___Helper.Split(Val, ";")[1];
+            attrVal = Helper.Split(Val, ";")[1];
             // strVal and dw1 are declared outside the loop. They are reset here so a previous
             // row's unit does not carry over to a value without '['.
             strVal = "";
@@ -245,7 +245,7 @@ namespace ValdeVel.Forms {
           if (item.Key.IndexOf("argum4") > -1 && MainFrameDranora.GlobalScrewType != "SS5Crew" ||
               item.Key.IndexOf("argum5") > -1 && MainFrameDranora.GlobalScrewType == "SS5Crew") {
             // Unlike the parse above, this index into the split result is outside any try block.
-            string a1 = ___Helper.Split(Val, ";")[1];
+            string a1 = Helper.Split(Val, ";")[1];
 
             str = MainFrameDranora.GlobalScrewType;
             switch (str) {
@@ -529,7 +529,7 @@ namespace ValdeVel.Forms {
           }
           if (item.Key.IndexOf("argum5") > -1 && MainFrameDranora.GlobalScrewType != "SS5Crew" ||
               item.Key.IndexOf("argum6") > -1 && MainFrameDranora.GlobalScrewType == "SS5Crew") {
-            string a2 = ___Helper.Split(Val, ";")[1];
+            string a2 = Helper.Split(Val, ";")[1];
             // Both numbers default to 0, so an unparsable number shows as 0 after scaling instead
             // of blanking the cell.
             double d1 = 0;
@@ -957,7 +957,7 @@ namespace ValdeVel.Forms {
           }
           if (item.Key.IndexOf("argum6") > -1 && MainFrameDranora.GlobalScrewType != "SS5Crew" ||
               item.Key.IndexOf("argum7") > -1 && MainFrameDranora.GlobalScrewType == "SS5Crew") {
-            string a3 = ___Helper.Split(Val, ";")[1];
+            string a3 = Helper.Split(Val, ";")[1];
             double v = 0;
 
             string str5 = "";
@@ -1622,7 +1622,7 @@ namespace ValdeVel.Forms {
           if ((item.Key.IndexOf("argum7") > -1 && MainFrameDranora.GlobalScrewType != "SS5Crew" ||
                item.Key.IndexOf("argum8") > -1 && MainFrameDranora.GlobalScrewType == "SS5Crew") &&
               MainFrameDranora.iUnitOption == 1) {
-            string a4 = ___Helper.Split(Val, ";")[1];
+            string a4 = Helper.Split(Val, ";")[1];
             // Lower-casing comes before stripping, so "[BAR]" or "[Bar]" is also removed. It also
             // means the fallback in the catch shows the value in lower case.
             a4 = a4.ToLower().Replace("[bar]", "");
@@ -1631,14 +1631,14 @@ namespace ValdeVel.Forms {
               // Each side of the '/' is converted separately with the same arguments, then the two
               // results are joined with '/'. If either side fails, the catch replaces the whole
               // cell with a4, so a half-converted pair is never shown.
-              double va1 = SyneMex.Common.GlobalConst.translateUnitOption(0,"1",double.Parse(a4.Substring(0, a4.IndexOf("/"))));
+              double va1 = ValdeVel.Common.GlobalConst.translateUnitOption(0,"1",double.Parse(a4.Substring(0, a4.IndexOf("/"))));
               // ToString() applies no rounding and uses the current culture, so the converted
               // number shows every digit the conversion yields.
               str16 = va1.ToString();
               row[1] = str16;
               // This takes everything after the first '/'. So "13/24/30" would try to parse
               // "24/30" and fall to the catch.
-              va1 = SyneMex.Common.GlobalConst.translateUnitOption(0,"1",double.Parse(a4.Substring(a4.IndexOf("/") +1)));
+              va1 = ValdeVel.Common.GlobalConst.translateUnitOption(0,"1",double.Parse(a4.Substring(a4.IndexOf("/") +1)));
               str16 = va1.ToString();
               row[1] += "/"+ str16;
             }
@@ -1647,7 +1647,7 @@ namespace ValdeVel.Forms {
             }
             // The bracketed suffix is appended even after the fallback. Only row[1] is rewritten
             // here, so row[2] still holds the unit stored by the first parse.
-            row[1] =row[1] + "["+SyneMex.Common.GlobalConst.getUnitOption(MainFrameDranora.iUnitOption, "1")+"]";
+            row[1] =row[1] + "["+ValdeVel.Common.GlobalConst.getUnitOption(MainFrameDranora.iUnitOption, "1")+"]";
           }
         }
         else {
