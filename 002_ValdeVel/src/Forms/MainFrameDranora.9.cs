@@ -10,7 +10,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 using DevComponents.DotNetBar;
-using DevComponents.Editors;
 
 using ValdeVel.Tools;
 using System.IO.Ports;

@@ -1,5 +1,4 @@
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 using DevExpress.Accessibility;
 using DevExpress.Skins;
 using DevExpress.Utils;
