@@ -57,6 +57,8 @@ namespace ValdeVel.Tests
             // The refrigerant-property server, as MainFrameDranora.10.cs calls it.
             dynamic refprop = Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("E794917C-C1C1-4DC5-BE1B-66B0B533BEAC")));
             Assert.Throws<Microsoft.CSharp.RuntimeBinder.RuntimeBinderException>(() => refprop.mainDirectory = "x");
+            // "new Excel.Application()" goes through the same activation and the cast fails.
+            Assert.Throws<InvalidCastException>(() => ValdeVel.Common.appconfigOpt.SaveDataTableToExcel(new System.Data.DataTable(), "x.xls"));
         }
     }
 }
