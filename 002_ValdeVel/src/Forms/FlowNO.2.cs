@@ -14,13 +14,10 @@ using SyneMex.Helper;
 using ValdeVel.ClassForFormsPlot;
 using DevExpress.XtraGrid.Columns;
 using ValdeVel.Properties;
-using DevExpress.XtraGrid.Views.Layout;
 using System.Runtime.Remoting.Messaging;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevComponents.DotNetBar;
-using DevExpress.XtraGrid.Columns.CustomizationForm.Controls;
-using DevExpress.Data.NetCompatibility.Extensions;
 using System.Media;
 namespace ValdeVel.Forms
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraLayout;
 
 using SyneMex.Common;
 using ValdeVel.Common;
