@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using SyneMex.Common;
 using ValdeVel.Common;
-using ValdeVel.Dal;
 using System.Runtime.InteropServices;
 using ValdeVel.Forms;
 

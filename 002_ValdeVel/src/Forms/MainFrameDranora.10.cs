@@ -4,12 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using ValdeVel.Common;
-using SyneMex.CompRefCLB;
-using SyneMex.CompRefCLB.PartLoadCLB;
-using SyneMex.CompRefCLB.PartLoadCLB.UI;
 using SyneMex.Common;
 using ValdeVel;
-using ValdeVel.Pubilc;
 
 namespace ValdeVel.Forms
 {

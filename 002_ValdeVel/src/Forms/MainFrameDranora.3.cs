@@ -1,11 +1,6 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using ValdeVel.CommForm;
-using ValdeVel.Model;
-using ValdeVel.MXComponetCLS;
-using NRails.Core;
-using SyneMex.Calc;
 using SyneMex.Common;
 using SyneMex.Models;
 using System;
@@ -15,20 +10,13 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using NRailsDAL;
-using SyneMex.DB;
-using DordeZo.Report;
 using ValdeVel.Forms;
 using Aspose.Words;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing.Imaging;
-using DordeZo;
 using DevExpress.XtraGrid;
-using ValdeVel.MXComponentCLS;
 using Aspose.Cells;
 using System.Data.SQLite;
-using ValdeVel.FormAction;
-using ValdeVel.FormsAction.AtiveVersion;
 using Font = System.Drawing.Font;
 using TabControl = System.Windows.Forms.TabControl;
 
@@ -364,7 +352,7 @@ namespace ValdeVel.Forms
                             {
                                 if (FlowNO.objModel != null)
                                 {
-                                    SyneMex.Models.SPTScrew_Model model = (SyneMex.Models.SPTScrew_Model)MXComponetCLS.FlowNO.objModel;
+                                    SyneMex.Models.SPTScrew_Model model = (SyneMex.Models.SPTScrew_Model)FlowNO.objModel;
                                     if (model.S7 == 'Y')
                                     {
                                         // The caption already translated from gb.Name is passed as

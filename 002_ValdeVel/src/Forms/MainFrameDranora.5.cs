@@ -1,15 +1,10 @@
 using DevExpress.XtraEditors.Controls;
-using ValdeVel.Core;
-using ValdeVel.Entity;
-using ValdeVel.Logic;
-using NRails.Core;
 using SyneMex;
 using System;
 
 using System.Drawing;
 using System.Windows.Forms;
 
-using Procedure;
 
 namespace ValdeVel.Forms
 {

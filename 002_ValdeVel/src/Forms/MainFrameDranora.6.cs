@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using ValdeVel.Common;
-using SyneMex.InterfaceElementCFG;
 using SyneMex.Common;
 
 namespace ValdeVel.Forms

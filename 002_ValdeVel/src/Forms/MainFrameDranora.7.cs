@@ -6,16 +6,8 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using ValdeVel.Biz;
-using ValdeVel.Class;
-using ValdeVel.LogC;
-using ValdeVel.Test;
-using Priveza_LM_Exporter.Data;
-using Priveza_LM_Exporter.dal;
-using SyneMex.Biz;
 using SyneMex.Common;
 using SyneMex.Models;
-using SyneMex.Test;
 
 namespace ValdeVel.Forms
 {

@@ -10,19 +10,12 @@ using DevExpress.XtraEditors;
 
 using DevComponents.DotNetBar;
 
-using ValdeVel.Tools;
 using System.IO.Ports;
 using System.Net.Sockets;
-using ValdeVel.Forms.Parms;
-using ValdeVel.Forms.UserTest;
-using ValdeVel.Forms.PublicFunction;
-using ValdeVel.Other;
 using ValdeVel.Common;
 using System.Data.OleDb;
 using SyneMex.Models;
 using SyneMex;
-using NRails.Core.Configuration;
-using NRails.Core.Data;
 
 namespace ValdeVel.Forms
 {

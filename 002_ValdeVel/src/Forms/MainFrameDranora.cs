@@ -211,12 +211,10 @@ namespace ValdeVel.Forms
         /// </summary>
         List<string>  imgliststr = new List<string>();
         /// <summary>
-        /// This field is static, like the other static fields of this window. It belongs to the
-        /// type, so every instance of the window shares it, and it keeps its value after a window
-        /// is closed. A newly opened window therefore sees the previous window's values, not the
-        /// initial ones.
+        /// The current model, one value under two names: it stands in FlowNO.objModel. Static like
+        /// the other static fields of this window, so it keeps its value after a window is closed.
         /// </summary>
-        public static object objModel;
+        public static object objModel { get { return FlowNO.objModel; } set { FlowNO.objModel = value; } }
         UserMain um;
 
         /// <summary>
