@@ -6,12 +6,7 @@ using DevExpress.XtraEditors;
 
 
 
-using SyneMex.Operation;
-using SyneMex.ScrewToMap;
-using SyneMex.DataBaseAccess;
 using SyneMex.Models;
-using SyneMex.Helper;
-using ValdeVel.ClassForFormsPlot;
 using DevExpress.XtraGrid.Columns;
 using ValdeVel.Properties;
 using System.Runtime.Remoting.Messaging;

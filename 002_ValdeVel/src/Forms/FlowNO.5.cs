@@ -1,8 +1,7 @@
 using System;
 using System.Windows.Forms;
-using ValdeVel.Common.appconfigOpt;
+using static ValdeVel.Common.appconfigOpt;
 using ValdeVel.Common;
-using ValdeVel.SystemManage;
 namespace ValdeVel.Forms
 {
     public partial class FlowNO : UserControl

@@ -3,7 +3,6 @@ namespace ValdeVel.Forms
     using DevComponents.DotNetBar;
     using DevExpress.XtraEditors;
     using ValdeVel.Common;
-    using ValdeVel.Controls;
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;

@@ -27,8 +27,8 @@ namespace ValdeVel.Forms
         List<String> imgliststr;//图片列表 
 
         int imgindex = -1;//图片列表序号
-        public static int iUnitOption = 0;//单位制
-        static string languageStatus;//语言
+        public static int iUnitOption { get { return MainFrameDranora.iUnitOption; } set { MainFrameDranora.iUnitOption = value; } }//单位制（与主窗体同一个值）
+        static string languageStatus { get { return MainFrameDranora.LanguageStatus; } set { MainFrameDranora.LanguageStatus = value; } }//语言（与主窗体同一个值）
 
         #region public static delegate method
         public static ValdeVel.Common.appconfigOpt.MsgDelegate ItemClickOne = null;//委托调用Tab方法
@@ -145,13 +145,13 @@ namespace ValdeVel.Forms
             set { NewForm._GlobalScrewType = value; }
         }
 
-        private static string _GlobalScrewType;
+        private static string _GlobalScrewType { get { return MainFrameDranora.GlobalScrewType; } set { MainFrameDranora.GlobalScrewType = value; } }//与主窗体同一个值
         public static string Proname
         {
             get { return NewForm._Proname; }
             set { NewForm._Proname = value; }
         }
-        private static string _Proname;
+        private static string _Proname { get { return MainFrameDranora.Proname; } set { MainFrameDranora.Proname = value; } }//与主窗体同一个值
 
         private UserMain um = null;
         #endregion
@@ -161,6 +161,37 @@ namespace ValdeVel.Forms
         {
             menuBatchComp.Enabled = bStatus;
             btnBatchComp.Enabled = bStatus;
+        }
+
+        /// <summary>
+        /// 当前系列的型号前缀，填在 0-17 号（同主窗体的 getDevicesDataS）
+        /// </summary>
+        private string[] getDevicesDataS()
+        {
+            string prefix = null;
+            switch (_GlobalScrewType)
+            {
+                case "SPcrew": prefix = "SP"; break;
+                case "SPScrew": prefix = "SPS"; break;
+                case "SPMcrew": prefix = "SPM"; break;
+                case "SBcrew": prefix = "SB"; break;
+                case "SW5LCrew": prefix = "SW5L"; break;
+                case "SRCScrew": case "SRCGScrew": case "SRCSHcrew": case "SRCSZHcrew": case "SRCSZLcrew":
+                case "SRCSExcrew": case "SRCSWcrew": case "SRCSWExcrew": prefix = "SRC-S-"; break;
+                case "C134Screw": case "C134SExcrew": case "C134SLcrew": prefix = "134-S-"; break;
+                case "C134SLExcrew": prefix = "134-S(L)-"; break;
+                case "C134SRcrew": case "C134SRExcrew": prefix = "134-S(R)-"; break;
+                case "C134SWcrew": case "C134SWExcrew": prefix = "134-S(W)-"; break;
+                case "SW3Lcrew": prefix = "SW3L"; break;
+                case "SW3Hcrew": prefix = "SW3H"; break;
+                case "SPTScrew": prefix = "SPT"; break;
+            }
+            string[] devicesInfo = new string[20];
+            for (int i = 0; i < 18; i++)
+            {
+                devicesInfo[i] = prefix;
+            }
+            return devicesInfo;
         }
 
         [DllImport("user32.dll")]
