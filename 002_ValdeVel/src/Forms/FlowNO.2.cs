@@ -32,7 +32,7 @@ namespace ValdeVel.Forms
             cacurateandshow(strProName);
             // The batch menu is enabled for every screw type, including types that get no diagram
             // below.
-            NewForm.setBatchMenuStatus(true);
+            NewForm.setBatchMenuStatus?.Invoke(true);//只有 NewForm 设置它；在主窗体的 UserMain 里为 null
             // 计算完显示图
        
             var chtScrewType = NewForm.GlobalScrewType;

@@ -16,7 +16,7 @@ namespace ValdeVel.Forms
 
         public string[] inputs = null;
         /// <summary>
-        /// These delegates are static and stay null until outside code assigns them. Every instance
+        /// These delegates are static and stay null until a FlowNO is constructed. Every instance
         /// shares whatever was assigned last, so a caller has to check for null before invoking
         /// one.
         /// </summary>
@@ -189,6 +189,12 @@ namespace ValdeVel.Forms
         public FlowNO()
         {
             InitializeComponent();
+            // 委托在构造时就指向本面板：主窗体在 UserMain 的隐藏页上建立本面板，FlowNO_Load 可能不会运行
+            LoadUnitTranslationRealize = LoadUnitTranslation;
+            refreshS3Realize = refreshS3;
+            refreshS13Realize = refreshS13;
+            refreshDefaultValueRealize = refreshDefaultValue;
+            isInDeviceListForR290Realize = isInDeviceListForR290;
         }
 
         /// <summary>
