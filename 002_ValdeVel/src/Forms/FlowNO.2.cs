@@ -6,12 +6,7 @@ using DevExpress.XtraEditors;
 
 
 
-using SyneMex.Operation;
-using SyneMex.ScrewToMap;
-using SyneMex.DataBaseAccess;
 using SyneMex.Models;
-using SyneMex.Helper;
-using ValdeVel.ClassForFormsPlot;
 using DevExpress.XtraGrid.Columns;
 using ValdeVel.Properties;
 using System.Runtime.Remoting.Messaging;
@@ -37,7 +32,7 @@ namespace ValdeVel.Forms
             cacurateandshow(strProName);
             // The batch menu is enabled for every screw type, including types that get no diagram
             // below.
-            NewForm.setBatchMenuStatus(true);
+            NewForm.setBatchMenuStatus?.Invoke(true);//只有 NewForm 设置它；在主窗体的 UserMain 里为 null
             // 计算完显示图
        
             var chtScrewType = NewForm.GlobalScrewType;
