@@ -33,7 +33,6 @@ using ValdeVel.NRails.Approval;
 using ValdeVel.Forms.Word.Word正文;
 using Aspose.Words;
 using Aspose.Words.Tables;
-using Aspose.Words.Reporting;
 using ValdeVel.Model.pdf;
 using System.Data.SqlClient;
 using test.DbAccess;
