@@ -113,17 +113,24 @@ namespace Aspose.Cells
                     Cell cell;
                     cells.Items.TryGetValue(key, out cell);
                     Style style = cell?.Style ?? new Style();
-                    float height = Pixels(cells.RowHeights, r, 20) * 0.75f;
+                    float width = Enumerable.Range(c, merge[3]).Sum(i => widths[i]);
+                    float height = Enumerable.Range(r, merge[2]).Sum(i => Pixels(cells.RowHeights, i, 20)) * 0.75f;
                     var pdfFont = new PdfFont(baseFont, (float)style.Font.Size, style.Font.IsBold ? PdfFont.BOLD : PdfFont.NORMAL, new BaseColor(style.Font.Color.ToArgb()));
-                    var pdfCell = new PdfPCell(new Phrase(cell?.Value ?? "", pdfFont)) { Colspan = merge[3], Rowspan = merge[2], FixedHeight = height * merge[2], Border = 0 };
+                    PdfPCell pdfCell = new PdfPCell(new Phrase(cell?.Value ?? "", pdfFont));
                     Picture picture = ws.Pictures.FirstOrDefault(p => p.Row == r && p.Column == c);
                     if (picture != null)
                     {
                         Image image = Image.GetInstance(picture.Data);
-                        float width = Enumerable.Range(c, merge[3]).Sum(i => widths[i]);
-                        image.ScaleToFit(Math.Min(image.Width * 0.75f, width - picture.Left * 0.75f), Math.Min(image.Height * 0.75f, height * merge[2] - picture.Top * 0.75f));
-                        pdfCell = new PdfPCell(image, false) { Colspan = merge[3], Rowspan = merge[2], FixedHeight = height * merge[2], Border = 0, PaddingLeft = picture.Left * 0.75f, PaddingTop = picture.Top * 0.75f };
+                        image.ScaleToFit(Math.Min(image.Width * 0.75f, width - picture.Left * 0.75f), Math.Min(image.Height * 0.75f, height - picture.Top * 0.75f));
+                        pdfCell = new PdfPCell(image, false) { PaddingLeft = picture.Left * 0.75f, PaddingTop = picture.Top * 0.75f };
                     }
+                    pdfCell.Colspan = merge[3];
+                    pdfCell.Rowspan = merge[2];
+                    pdfCell.Border = 0;
+                    if (cells.RowHeights.ContainsKey(r))
+                        pdfCell.FixedHeight = height;
+                    else
+                        pdfCell.MinimumHeight = height;
                     if (style.HorizontalAlignment == TextAlignmentType.Center)
                         pdfCell.HorizontalAlignment = Element.ALIGN_CENTER;
                     if (style.Pattern == BackgroundType.Solid)
