@@ -7,10 +7,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 using DevComponents.DotNetBar;
-using DevComponents.Editors;
 
 using ValdeVel.Tools;
 using System.IO.Ports;
