@@ -1,5 +1,6 @@
 // Stand-in for DevExpress (namespace DevExpress.XtraGrid.Columns): a grid column, backed by the
-// DataGridView column that shows it.
+// DataGridView column that shows it. Columns the forms create themselves (with their FieldName) are
+// the view's columns; without them the view makes one per data column.
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
@@ -13,16 +14,31 @@ namespace DevExpress.XtraGrid.Columns
             Column = column;
         }
 
+        public GridColumn() : this(new DataGridViewTextBoxColumn())
+        {
+            Declared = true;
+        }
+
+        internal bool Declared { get; }
+
         internal DataGridViewColumn Column { get; }
 
         public string Name
         {
             get { return Column.Name; }
+            set { Column.Name = value; }
         }
 
-        internal string FieldName
+        public string FieldName
         {
             get { return Column.DataPropertyName; }
+            set { Column.DataPropertyName = value; }
+        }
+
+        public bool Visible
+        {
+            get { return Column.Visible; }
+            set { Column.Visible = value; }
         }
 
         public string Caption

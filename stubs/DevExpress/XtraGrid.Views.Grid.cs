@@ -86,9 +86,15 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal void PopulateColumns()
         {
-            Columns.Clear();
             Grid.Columns.Clear();
             focusedColumn = null;
+            if (Columns.Exists(c => c.Declared))
+            {
+                foreach (GridColumn declared in Columns)
+                    Grid.Columns.Add(declared.Column);
+                return;
+            }
+            Columns.Clear();
             DataTable table = GridControl.DataSource as DataTable;
             if (table == null) return;
             foreach (DataColumn dataColumn in table.Columns)

@@ -124,7 +124,10 @@ namespace ValdeVel.Forms
             return v == null ? "" : v.ToString();
         }
 
-        private static string Show(int u, string unitCode, object v)
+        /// <summary>
+        /// A model value in unit option u (SI when 0), rounded to 2 decimals.
+        /// </summary>
+        internal static string Show(int u, string unitCode, object v)
         {
             double d;
             if (!double.TryParse(v.ToString(), out d)) return v.ToString();

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.IO;
-using MainFrame;
 namespace ValdeVel.Forms
 {
     partial class UserMain

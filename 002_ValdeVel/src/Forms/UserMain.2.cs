@@ -12,16 +12,9 @@ using MySql.Data.MySqlClient;
 using System.Reflection;
 using DevComponents.DotNetBar;
 using SyneMex;
-using NRails.Core.DataAccess.DataPackage;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using ValdeVel.DataModel;
-using ValdeVel.Plugins;
-using ExcelToDataSet;
-using PACall;
-using CLB;
-using PA.CommonLib;
 using Microsoft.Office.Interop.Excel;
 using ValdeVel.Common;
 

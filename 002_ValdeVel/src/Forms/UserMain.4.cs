@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using ValdeVel.AssistFunc;
 using ValdeVel.Common;
 using MySql.Data.MySqlClient;
 using SyneMex.Common;

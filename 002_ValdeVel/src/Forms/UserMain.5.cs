@@ -6,10 +6,8 @@ using System.Windows.Forms;
 using testChart;
 using SyneMex.Common;
 using ValdeVel.Common;
-using Cricle;
 using System.Timers;
 using SyneMex.Models;
-using SyneMex.BLL;
 
 using System.Xml.Serialization;
 using SyneMex.Models;

@@ -5,7 +5,6 @@ using System.IO;
 using System.Windows.Forms;
 using ValdeVel.Common;
 using SyneMex.Common;
-using SyneMex.Interface;
 using Aspose.Cells;
 using System.Drawing.Drawing2D;
 using System.Reflection;

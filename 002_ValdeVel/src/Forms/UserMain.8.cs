@@ -8,8 +8,6 @@ using Aspose.Cells.Drawing;
 using SyneMex.Common;
 using Excel = Microsoft.Office.Interop.Excel;
 using ValdeVel.Common;
-using ValdeVel.Model;
-using ValdeVel.Dal;
 
 namespace ValdeVel.Forms
 {

@@ -6,11 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ValdeVel.Common;
-using ValdeVel.Common.ExecBLL;
-using ValdeVel.ShowWord;
-using ValdeVel.Common.License;
-using ValdeVel.Common.Graph;
-using ValdeVel.ShowWord.transPDF;
 
 namespace ValdeVel.Forms
 {

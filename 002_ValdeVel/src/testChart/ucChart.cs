@@ -1,6 +1,4 @@
-using SyneMex.BLL;
 using SyneMex.Common;
-using SyneMex.Model;
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
