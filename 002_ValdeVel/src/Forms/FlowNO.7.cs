@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using SyneMex.Models;
+using DevExpress.XtraEditors;
 using ValdeVel.Common;
 
 namespace ValdeVel.Forms
@@ -8,84 +8,77 @@ namespace ValdeVel.Forms
     public partial class FlowNO : UserControl
     {
         /// <summary>
-        /// 用面板上的输入（英制时换成公制）计算 proName 型号：inputs[0..19] 即 S1..S20，
-        /// 模型放在 objModel，输出显示在 J 栏
+        /// 用面板上的输入计算 proName 型号（同主窗体的 cacurateandshow，共用 ModelRunner）：
+        /// inputs[0..19] 即 S1..S20（公制），模型放在 objModel，输出显示在 J 栏
         /// </summary>
         public void cacurateandshow(string proName)
         {
             bool transcritical = NewForm.GlobalScrewType == "SPTScrew" && sptModel == 1;
-            inputs = new string[20];
-            inputs[0] = proName;
-            inputs[1] = Whole(OSScrewS2);
-            inputs[2] = transcritical ? Whole(OSScrewS33, "101") : Whole(OSScrewS3);
-            inputs[3] = transcritical ? Number(OSScrewS44, "0") : Number(OSScrewS4, "1");
-            inputs[4] = Number(OSScrewS5, "0");
-            inputs[5] = Number(OSScrewS6, "8");
-            inputs[6] = transcritical || OSScrewS7Name.Checked ? "Y" : "N";
-            inputs[7] = Number(OSScrewS8, "8");
-            inputs[8] = Number(OSScrewS9, "8");
-            inputs[9] = Number(OSScrewS10, "0");
-            inputs[10] = Number(OSScrewS11, "1");
-            inputs[11] = Number(OSScrewS12, "0");
-            inputs[12] = OSScrewS13.Text;
-            inputs[13] = Number(OSScrewS14, "8");
-            inputs[14] = Number(OSScrewS15, "8");
-            inputs[15] = sw5lModel == 1 ? Number(OSScrewS16, "0") : "0";
-            inputs[16] = OSScrewSB7Name.Checked ? "Y" : "N";
-            inputs[17] = Whole(comOSScrewS18);
-            inputs[18] = Whole(comOSScrewS19);
-            inputs[19] = Math.Max(0, OSScrewS20.SelectedIndex).ToString();
-
-            objModel = ModelRunner.Compute(NewForm.GlobalScrewType, inputs);
-            CompressorModel m = objModel as CompressorModel;
-            if (m == null)
+            bool sb = NewForm.GlobalScrewType == "SBcrew";
+            try
             {
+                inputs = new string[20];
+                inputs[0] = proName;
+                inputs[1] = OSScrewS2.Text;
+                inputs[2] = transcritical ? Math.Round(double.Parse(ToSI(OSScrewS33, "101"))).ToString() : OSScrewS3.Text;
+                inputs[3] = transcritical ? ToSI(OSScrewS44, "0") : ToSI(OSScrewS4, "1");
+                inputs[4] = ToSI(OSScrewS5, "0");
+                inputs[5] = ToSI(OSScrewS6, "8");
+                inputs[6] = (sb ? OSScrewSB7Name.Checked : NewForm.GlobalScrewType == "SPTScrew" ? transcritical : OSScrewS7Name.Checked) ? "Y" : "N";
+                inputs[7] = ToSI(OSScrewS8, "8");
+                inputs[8] = ToSI(OSScrewS9, "8");
+                inputs[9] = ToSI(OSScrewS10, "0");
+                inputs[10] = ToSI(OSScrewS11, "1");
+                inputs[11] = ToSI(OSScrewS12, "0");
+                inputs[12] = OSScrewS13.Text;
+                inputs[13] = ToSI(sb ? OSScrewSBS14 : OSScrewS14, "8");
+                inputs[14] = ToSI(sb ? OSScrewSBS15 : OSScrewS15, "8");
+                inputs[15] = sw5lModel == 1 ? ToSI(OSScrewS16, "0") : "0";
+                inputs[16] = sw5lModel == 1 ? "Y" : "N";
+                inputs[17] = comOSScrewS18.Text;
+                inputs[18] = comOSScrewS19.Text;
+                inputs[19] = refModel.ToString();
+                objModel = ModelRunner.Compute(NewForm.GlobalScrewType, inputs);
+            }
+            catch (FormatException)
+            {
+                showErrorMessage();
                 return;
             }
-            OSScrewJ1.Text = IPValue(m.J1, "2");
-            OSScrewJ3.Text = IPValue(m.J3, "101");
-            OSScrewJ4.Text = IPValue(m.J4, "101");
-            OSScrewJ5.Text = IPValue(m.J5, "2");
-            OSScrewJ6.Text = IPValue(m.J6, "5");
-            OSScrewJ7.Text = m.J7.ToString("0.##");
-            rtbAlarm.Text = m.strTipsChinese;
+            dynamic model = objModel;
+            OSScrewJ1.Text = ShowUnit("2", model.J1);
+            OSScrewJ3.Text = ShowUnit("101", model.J3);
+            OSScrewJ4.Text = ShowUnit("101", model.J4);
+            OSScrewJ5.Text = ShowUnit("2", model.J5);
+            OSScrewJ6.Text = ShowUnit("5", model.J6);
+            OSScrewJ7.Text = Math.Round((double)model.J7, 2).ToString();
+            rtbAlarm.Text = model.strTipsChinese;
         }
 
         /// <summary>
-        /// 输入框的数值（空或不是数时为 0），unitCode 非空且为英制时换成公制
+        /// 空框（隐藏、未填）按 0；英制时换成公制
         /// </summary>
-        private static string Number(Control c, string unitCode)
+        private string ToSI(TextEdit box, string unitCode)
         {
-            double v;
-            if (!double.TryParse(c.Text, out v))
+            if (box.Text.Trim().Length == 0)
             {
-                v = 0;
+                return "0";
             }
-            if (unitCode != null && NewForm.iUnitOption == 1)
+            double value = double.Parse(box.Text);
+            if (NewForm.iUnitOption == 1)
             {
-                v = GlobalConst.translateUnitOption(1, unitCode, v);
+                value = GlobalConst.translateUnitOption(1, unitCode, value);
             }
-            return v.ToString();
+            return value.ToString();
         }
 
-        /// <summary>
-        /// 整数输入（S2、S3、S18、S19）
-        /// </summary>
-        private static string Whole(Control c, string unitCode = null)
-        {
-            return ((int)Math.Round(double.Parse(Number(c, unitCode)))).ToString();
-        }
-
-        /// <summary>
-        /// 公制结果按当前单位制显示
-        /// </summary>
-        private static string IPValue(double v, string unitCode)
+        private string ShowUnit(string unitCode, double value)
         {
             if (NewForm.iUnitOption == 1)
             {
-                v = GlobalConst.translateUnitOption(0, unitCode, v);
+                value = GlobalConst.translateUnitOption(0, unitCode, value);
             }
-            return v.ToString("0.##");
+            return Math.Round(value, 2).ToString();
         }
     }
 }
