@@ -14,7 +14,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Aspose.Words;
 using Aspose.Words.Tables;
-using Aspose.Words.Reporting;
 using System.Data.SqlClient;
 using ValdeVel.Forms;
 
