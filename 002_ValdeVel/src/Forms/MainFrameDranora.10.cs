@@ -339,7 +339,7 @@ namespace ValdeVel.Forms
                 ptemp = GlobalConst.getPressToTemp(lnName, d1, FileOperate.getCurPath());
                 if (iUnitOption == 1)
                 {
-                    ptemp = ValdeVel.Common.GlobalConst.translateUnitOption(0, "1", ptemp);
+                    ptemp = ValdeVel.Common.GlobalConst.translateUnitOption(0, "0", ptemp);
                 }
                 OSScrewS10.Text = ptemp.ToString();
             }
@@ -377,7 +377,7 @@ namespace ValdeVel.Forms
 
                 if (iUnitOption == 1)
                 {
-                    ptemp = ValdeVel.Common.GlobalConst.translateUnitOption(0, "1", ptemp);
+                    ptemp = ValdeVel.Common.GlobalConst.translateUnitOption(0, "0", ptemp);
                 }
 
                 OSScrewS5.Text = ptemp.ToString();
