@@ -738,7 +738,7 @@ namespace ValdeVel.Forms
 
             string path = "";
 
-            // The startup folder itself (Windows read "<startup>..\\" as it, dropping the trailing dots).
+            // The startup folder itself (Windows reads "<startup>..\" as it, dropping the trailing dots).
             path = System.Windows.Forms.Application.StartupPath;
             // SetCurrentDirectory changes the working directory of the whole process, which
             // affects every later relative path, not only this call.
