@@ -1,7 +1,13 @@
+using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Resources;
+using System.Text;
 using System.Windows.Forms;
+using System.Xml;
 using Xunit;
 
 namespace ValdeVel.Tests
@@ -47,6 +53,43 @@ namespace ValdeVel.Tests
                     count++;
                 }
             Assert.Equal(41, count);
+        }
+
+        private static readonly string Data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "resources");
+
+        [Fact]
+        public void GlobalConfigHoldsLanguageAndUnitSettings()
+        {
+            var doc = new XmlDocument();
+            doc.Load(Path.Combine(Data, "GlobalConfig.xml"));
+            Assert.InRange(int.Parse(doc.SelectSingleNode("/root/iLangue/curset").InnerText), 0, 2);
+            Assert.InRange(int.Parse(doc.SelectSingleNode("/root/Unit/curset").InnerText), 0, 1);
+        }
+
+        /// <summary>key=value lines of a language file, checked to be UTF-16LE with a BOM and the section named after the file.</summary>
+        private static Dictionary<string, string> LanguageFile(string language)
+        {
+            byte[] bytes = File.ReadAllBytes(Path.Combine(Data, "language", language + ".ini"));
+            Assert.Equal(new byte[] { 0xFF, 0xFE }, bytes.Take(2).ToArray());
+            string[] lines = Encoding.Unicode.GetString(bytes, 2, bytes.Length - 2).Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            Assert.Equal("[" + language + "]", lines[0]);
+            return lines.Skip(1).ToDictionary(l => l.Substring(0, l.IndexOf('=')), l => l.Substring(l.IndexOf('=') + 1));
+        }
+
+        [Fact]
+        public void LanguageFilesTranslateTheSameKeys()
+        {
+            Dictionary<string, string> chinese = LanguageFile("Chinese");
+            Assert.Equal("型号", chinese["ResultType"]);
+            foreach (string language in new[] { "English", "Russia" })
+            {
+                Dictionary<string, string> other = LanguageFile(language);
+                Assert.Equal(chinese.Keys.OrderBy(k => k), other.Keys.OrderBy(k => k));
+                Assert.DoesNotContain(other.Values, v => v.Length == 0);
+                // combo lists are picked by index, so every language lists as many items
+                foreach (string list in new[] { "OSScrewS20", "OSScrewS161", "OSScrewS201", "comUnit" })
+                    Assert.Equal(chinese[list].Split(',').Length, other[list].Split(',').Length);
+            }
         }
     }
 }
