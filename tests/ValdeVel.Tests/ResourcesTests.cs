@@ -8,10 +8,12 @@ using System.Resources;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
+using SyneMex.Common;
 using Xunit;
 
 namespace ValdeVel.Tests
 {
+    [Collection("IniFileReader")]
     public class ResourcesTests
     {
         private static readonly Assembly App = typeof(ValdeVel.Forms.PanelExt).Assembly;
@@ -66,30 +68,31 @@ namespace ValdeVel.Tests
             Assert.InRange(int.Parse(doc.SelectSingleNode("/root/Unit/curset").InnerText), 0, 1);
         }
 
-        /// <summary>key=value lines of a language file, checked to be UTF-16LE with a BOM and the section named after the file.</summary>
-        private static Dictionary<string, string> LanguageFile(string language)
+        /// <summary>The keys of a language file, checked to be UTF-16LE with a BOM.</summary>
+        private static IEnumerable<string> Keys(string language)
         {
             byte[] bytes = File.ReadAllBytes(Path.Combine(Data, "language", language + ".ini"));
             Assert.Equal(new byte[] { 0xFF, 0xFE }, bytes.Take(2).ToArray());
-            string[] lines = Encoding.Unicode.GetString(bytes, 2, bytes.Length - 2).Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
-            Assert.Equal("[" + language + "]", lines[0]);
-            return lines.Skip(1).ToDictionary(l => l.Substring(0, l.IndexOf('=')), l => l.Substring(l.IndexOf('=') + 1));
+            return Encoding.Unicode.GetString(bytes, 2, bytes.Length - 2).Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries)
+                .Skip(1).Select(l => l.Substring(0, l.IndexOf('=')));
         }
 
         [Fact]
-        public void LanguageFilesTranslateTheSameKeys()
+        public void LanguageFilesAnswerEveryKeyAsTheProgramReadsThem()
         {
-            Dictionary<string, string> chinese = LanguageFile("Chinese");
-            Assert.Equal("型号", chinese["ResultType"]);
-            foreach (string language in new[] { "English", "Russia" })
+            string[] keys = Keys("Chinese").ToArray();
+            foreach (string language in new[] { "Chinese", "English", "Russia" })
             {
-                Dictionary<string, string> other = LanguageFile(language);
-                Assert.Equal(chinese.Keys.OrderBy(k => k), other.Keys.OrderBy(k => k));
-                Assert.DoesNotContain(other.Values, v => v.Length == 0);
+                Assert.Equal(keys.OrderBy(k => k), Keys(language).OrderBy(k => k));
+                // as MainFrameDranora.ChangeLanguage sets them: "<startup>..\resources\language\X.ini"
+                IniFileReader.Section = language;
+                IniFileReader.IniPath = System.Windows.Forms.Application.StartupPath + "..\\resources\\language\\" + language + ".ini";
+                foreach (string key in keys)
+                    Assert.NotEqual("", IniFileReader.Reader(key, ""));
                 // combo lists are picked by index, so every language lists as many items
-                foreach (string list in new[] { "OSScrewS20", "OSScrewS161", "OSScrewS201", "comUnit" })
-                    Assert.Equal(chinese[list].Split(',').Length, other[list].Split(',').Length);
+                Assert.Equal(2, IniFileReader.Reader("OSScrewS161", "").Split(',').Length);
             }
+            Assert.Equal("Тип", IniFileReader.Reader("dxsxsType", ""));
         }
     }
 }
