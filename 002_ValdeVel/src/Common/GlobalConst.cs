@@ -507,5 +507,38 @@ namespace ValdeVel.Common
             fileList.Add(UpdateFileName);
             return fileList;
         }
+
+        /// <summary>
+        /// The refrigerant's name as the property server (REFPROP) knows it. Display and config
+        /// spellings are both accepted ("R134a", "R134A", "R1233zd（E）", "R1233zde"); natural
+        /// refrigerants go by their fluid names and the R4xx/R5xx blends by their mixture files,
+        /// e.g. "R717" gives "AMMONIA" and "R410A" gives "R410A.MIX".
+        /// </summary>
+        public static string getMediaName(string name)
+        {
+            string key = SyneMex.Models.Refrigerant.Key(name);
+            switch (key)
+            {
+                case "R717": return "AMMONIA";
+                case "R290": return "PROPANE";
+                case "R1270": return "PROPYLEN";
+                case "R744": return "CO2";
+            }
+            if (key.StartsWith("R4") || key.StartsWith("R5"))
+            {
+                return key + ".MIX";
+            }
+            return key;
+        }
+
+        /// <summary>
+        /// Saturation temperature in °C at the pressure barA, from the refrigerant constants of
+        /// appDir\resources\ProductsConfig.xml; the inverse of the pressures J3/J4 the models
+        /// give. Throws when the refrigerant is unknown or the pressure is off the saturation line.
+        /// </summary>
+        public static double getPressToTemp(string refrigerant, double barA, string appDir)
+        {
+            return SyneMex.Models.Refrigerant.getPressToTemp(refrigerant, barA, appDir);
+        }
     }
 }
