@@ -18,19 +18,13 @@ using DevComponents.DotNetBar;
 using NRailsDAL;
 using SyneMex.DB;
 using DordeZo.Report;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using ValdeVel.Forms;
 using Aspose.Words;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing.Imaging;
-using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DordeZo;
-using DevExpress.XtraGrid.Views.Printing;
 using DevExpress.XtraGrid;
 using ValdeVel.MXComponentCLS;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
 using Aspose.Cells;
 using System.Data.SQLite;
 using ValdeVel.FormAction;
@@ -444,7 +438,7 @@ namespace ValdeVel.Forms
                             // is stripped from the Tag and the rest is passed with iUnitOption as
                             // the unit code; for example, Tag "UNIT2" gives code "2". An empty
                             // result leaves the translated text in place.
-                            string labelunit = SyneMex.Common.GlobalConst.getUnitOption(iUnitOption, lbl.Tag.ToString().Replace("UNIT", ""));
+                            string labelunit = ValdeVel.Common.GlobalConst.getUnitOption(iUnitOption, lbl.Tag.ToString().Replace("UNIT", ""));
                             if (labelunit.Length > 0)
                             {
                                 lbl.Text = labelunit;
@@ -593,7 +587,7 @@ namespace ValdeVel.Forms
                             // Same unit rule as in ChangeLanguageForPanelControl: translate first,
                             // then let a non-empty unit text from the code left after removing
                             // "UNIT" replace it.
-                            string labelunit = SyneMex.Common.GlobalConst.getUnitOption(iUnitOption, lbl.Tag.ToString().Replace("UNIT", ""));
+                            string labelunit = ValdeVel.Common.GlobalConst.getUnitOption(iUnitOption, lbl.Tag.ToString().Replace("UNIT", ""));
                             if (labelunit.Length > 0)
                             {
                                 lbl.Text = labelunit;
@@ -738,9 +732,9 @@ namespace ValdeVel.Forms
                 this.gridView1.Columns[0].Caption = IniFileReader.Reader("ResultType", "型号");
                 // Columns 1 to 3 append the unit text for the current iUnitOption in parentheses,
                 // so this has to be called again after the unit system changes.
-                this.gridView1.Columns[1].Caption = IniFileReader.Reader("ResultS6", "制冷剂质量流量") + "(" + SyneMex.Common.GlobalConst.getUnitOption(iUnitOption, "5") + ")";
-                this.gridView1.Columns[2].Caption = IniFileReader.Reader("ResultQE", "制冷量") + "(" + SyneMex.Common.GlobalConst.getUnitOption(iUnitOption, "2") + ")";
-                this.gridView1.Columns[3].Caption = IniFileReader.Reader("ResultInputP", "输入功率") + "(" + SyneMex.Common.GlobalConst.getUnitOption(iUnitOption, "2") + ")";
+                this.gridView1.Columns[1].Caption = IniFileReader.Reader("ResultS6", "制冷剂质量流量") + "(" + ValdeVel.Common.GlobalConst.getUnitOption(iUnitOption, "5") + ")";
+                this.gridView1.Columns[2].Caption = IniFileReader.Reader("ResultQE", "制冷量") + "(" + ValdeVel.Common.GlobalConst.getUnitOption(iUnitOption, "2") + ")";
+                this.gridView1.Columns[3].Caption = IniFileReader.Reader("ResultInputP", "输入功率") + "(" + ValdeVel.Common.GlobalConst.getUnitOption(iUnitOption, "2") + ")";
                 this.gridView1.Columns[4].Caption = IniFileReader.Reader("ResultCop", "COP");
             }
             catch (Exception)
