@@ -28,11 +28,11 @@ namespace ValdeVel.Tests
             string dir = Path.Combine(LibraryTests.NewDir(), "resources");
             Directory.CreateDirectory(dir);
             string file = Path.Combine(dir, "ProductsConfig.xml");
-            File.WriteAllText(file, "<root><RefrigerantConstants>" +
+            File.WriteAllText(file, "<root><Refrigerants>" +
                 "<Refrigerant name='R22'><Constant name='Tc' value='369.3'/><Constant name='Pc' value='49.9'/><Constant name='Omega' value='0.2208'/>" +
                 "<Constant name='Tb' value='232.34'/><Constant name='Hb' value='233.8'/><Constant name='Cpl' value='1.17'/><Constant name='Cpv' value='0.74'/></Refrigerant>" +
                 "<Refrigerant name='R744'><Constant name='Tc' value='304.13'/><Constant name='Pc' value='73.77'/><Constant name='Omega' value='0.2239'/></Refrigerant>" +
-                "</RefrigerantConstants><Products>" +
+                "</Refrigerants><Products>" +
                 "<SRCScrew>" + Product("S-1", "R22_SPS_Q1", "R22_SPS_P1", Q) + Product("S-2", "R22_SPS_Q1", "R22_SPS_P1", Q2) + "</SRCScrew>" +
                 "<SRCGScrew>" + Product("G-1", "R22_SPS_Q1", "R22_SPS_P1", Q) + "</SRCGScrew>" +
                 "<SPcrew>" + Product("SP-1", "R22_SPS_Q1", "R22_SPS_P1", Q) + "</SPcrew>" +
@@ -130,14 +130,25 @@ namespace ValdeVel.Tests
         }
 
         [Fact]
+        public void ShippedDataHoldsTheConstantSetsDBHelperCopies()
+        {
+            var r = new SyneMex.Common.xmlFileReader();
+            r.xfInit(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "resources", "ProductsConfig_EDIT.xml"));
+            foreach (string name in new[] { "R717", "R448A", "R134a", "R22", "R404A", "R410A", "R507a", "R290", "R1270", "R744" })
+            {
+                Assert.True(r.getRefrigerantConstantStr(name).ContainsKey("Tc"), name);
+            }
+        }
+
+        [Fact]
         public void PressToTempInvertsTheModelsPressures()
         {
             string file = Config();
             var m = Run(new SRCScrew_Model(file) { PRODUCTTYPE = "SRCGScrew" }, "G-1", "R22", -10, 40);
             string appDir = Path.GetDirectoryName(Path.GetDirectoryName(file));
-            Assert.Equal(-10, Refrigerant.getPressToTemp("R22", m.J4, appDir), 6);
-            Assert.Equal(40, Refrigerant.getPressToTemp("R22", m.J3, appDir), 6);
-            Assert.Throws<ArgumentOutOfRangeException>(() => Refrigerant.getPressToTemp("R22", 60, appDir));
+            Assert.Equal(-10, ValdeVel.Common.GlobalConst.getPressToTemp("R22", m.J4, appDir), 6);
+            Assert.Equal(40, ValdeVel.Common.GlobalConst.getPressToTemp("R22", m.J3, appDir), 6);
+            Assert.Throws<ArgumentOutOfRangeException>(() => ValdeVel.Common.GlobalConst.getPressToTemp("R22", 60, appDir));
         }
 
         [Fact]

@@ -7,14 +7,14 @@ using System.Xml;
 namespace SyneMex.Models
 {
     /// <summary>
-    /// 制冷剂物性：产品配置文件中 /root/RefrigerantConstants/Refrigerant[@name] 下的常数组
+    /// 制冷剂物性：产品配置文件中 /root/Refrigerants/Refrigerant[@name] 下的常数组
     /// (Constant name/value)：Tc 临界温度[K]、Pc 临界压力[barA]、Omega 偏心因子、Tb 标准沸点[K]、
     /// Hb 标准沸点下的汽化潜热[kJ/kg]、Cpl 液体比热、Cpv 气体比热[kJ/(kg·K)]。
     /// 饱和压力用 Lee-Kesler 关联式，汽化潜热用 Watson 关联式；混合工质的常数取露点线。
     /// </summary>
     public class Refrigerant
     {
-        public const string ConstantsPath = "/root/RefrigerantConstants/Refrigerant";
+        public const string ConstantsPath = "/root/Refrigerants/Refrigerant";
 
         private readonly Dictionary<string, double> c = new Dictionary<string, double>();
 
