@@ -19,10 +19,6 @@ namespace SyneMex.Models
 
         private readonly string series;
 
-        public CompressorModel(string productsConfigPath) : this(productsConfigPath, "")
-        {
-        }
-
         protected CompressorModel(string productsConfigPath, string series)
         {
             this.series = series;
