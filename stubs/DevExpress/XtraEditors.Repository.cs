@@ -52,12 +52,13 @@ namespace DevExpress.XtraEditors.Repository
         private readonly ComboBox owner;
         private TextEditStyles textEditStyle;
 
-        public RepositoryItemComboBox(ComboBox owner) : base(owner) { this.owner = owner; }
-
-        public ComboBox.ObjectCollection Items
+        public RepositoryItemComboBox(ComboBox owner) : base(owner)
         {
-            get { return owner.Items; }
+            this.owner = owner;
+            Items = new ComboBoxItemCollection(owner);
         }
+
+        public ComboBoxItemCollection Items { get; }
 
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
 
@@ -88,6 +89,66 @@ namespace DevExpress.XtraEditors.Repository
         {
             get { return owner.Text; }
             set { owner.Text = value; }
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    /// <summary>
+    /// A combo's items. As in DevExpress, the edit value outlives Clear: when the same text is
+    /// added back, it is the selected item again, with no change event.
+    /// </summary>
+    public class ComboBoxItemCollection : System.Collections.IEnumerable
+    {
+        private readonly ComboBox owner;
+        private string kept;
+
+        public ComboBoxItemCollection(ComboBox owner) { this.owner = owner; }
+
+        public int Count { get { return owner.Items.Count; } }
+
+        public object this[int index]
+        {
+            get { return owner.Items[index]; }
+            set { owner.Items[index] = value; }
+        }
+
+        public int Add(object item)
+        {
+            int index = owner.Items.Add(item);
+            Restore();
+            return index;
+        }
+
+        public void AddRange(object[] items)
+        {
+            owner.Items.AddRange(items);
+            Restore();
+        }
+
+        public void Remove(object item) { owner.Items.Remove(item); }
+
+        public int IndexOf(object item) { return owner.Items.IndexOf(item); }
+
+        public bool Contains(object item) { return owner.Items.Contains(item); }
+
+        public void Clear()
+        {
+            kept = owner.SelectedIndex >= 0 ? owner.Text : null;
+            owner.Items.Clear();
+        }
+
+        public System.Collections.IEnumerator GetEnumerator() { return owner.Items.GetEnumerator(); }
+
+        private void Restore()
+        {
+            int index = kept == null ? -1 : owner.Items.IndexOf(kept);
+            if (owner.SelectedIndex >= 0 || index < 0) return;
+            ComboBoxEdit edit = owner as ComboBoxEdit;
+            if (edit != null) edit.Silent = true;
+            owner.SelectedIndex = index;
+            if (edit != null) edit.Silent = false;
         }
     }
 }

@@ -37,6 +37,21 @@ namespace DevExpress.XtraEditors
     {
         public ComboBoxEdit() { Properties = new RepositoryItemComboBox(this); }
 
+        // As in DevExpress, an index outside the items selects nothing rather than throwing.
+        public new int SelectedIndex
+        {
+            get { return base.SelectedIndex; }
+            set { base.SelectedIndex = value >= 0 && value < Items.Count ? value : -1; }
+        }
+
+        // Set while the items bring back the edit value, which is no change.
+        internal bool Silent;
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            if (!Silent) base.OnSelectedIndexChanged(e);
+        }
+
         public RepositoryItemComboBox Properties { get; }
 
         public object EditValue

@@ -44,9 +44,10 @@ namespace ValdeVel.Tests
             return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).GetValue(o);
         }
 
+        /// <summary>A control of a dialog, or a control field of the main window (UserMain's FlowNO has controls of the same names).</summary>
         private static T Find<T>(Control root, string name) where T : Control
         {
-            return (T)root.Controls.Find(name, true).First();
+            return root is MainFrameDranora ? (T)Field(root, name) : (T)root.Controls.Find(name, true).First();
         }
 
         private static void Raise(Control c, string onEvent, EventArgs e)
@@ -317,25 +318,30 @@ namespace ValdeVel.Tests
         public void BatchBothWays()
         {
             int same = 0, other = 0, models = 0;
+            string[] ranges = null;
             Run(mf =>
             {
                 Calculate(mf);
-                models = Column(mf, 0).Count;
+                models = Find<ComboBoxEdit>(mf, "cbeProTypeSelect").Items.Count;
                 var timer = new Timer { Interval = 300 };
                 timer.Tick += (s, e) =>
                 {
                     timer.Stop();
                     Form dialog = Application.OpenForms.Cast<Form>().Last();
+                    ranges = new[] { "tbLnBegin", "tbLnEnd", "tbZfBegin", "tbZfEnd" }.Select(n => Find<TextBox>(dialog, n).Text).ToArray();
                     GridView report = (GridView)Field(mf, "gridView5");
                     Click(dialog, "btnSameDevice");
                     same = report.RowCount;
-                    Click(dialog, "btnOtherDevice");
+                    // hidden by the designer in this window: its Click as wired
+                    Raise(Find<Button>(dialog, "btnOtherDevice"), "OnClick", EventArgs.Empty);
                     other = report.RowCount;
                     dialog.Close();
                 };
                 timer.Start();
                 Click(mf, "btnBatchComp");
             });
+            // condensing 40..60, evaporating -10..10 (from the current model's S5 and S10)
+            Assert.Equal(new[] { "40", "60", "-10", "10" }, ranges);
             Assert.True(same > 1);
             Assert.Equal(models, other);
         }
@@ -343,6 +349,8 @@ namespace ValdeVel.Tests
         [Fact]
         public void ExportWritesTheReport()
         {
+            // Windows always has TEMP, where the export writes.
+            if (Environment.GetEnvironmentVariable("TEMP") == null) Environment.SetEnvironmentVariable("TEMP", Path.GetTempPath());
             string before = string.Join(",", Directory.GetFiles(Path.GetTempPath(), "*Result*.xlsx"));
             string[] after = null;
             Run(mf =>

@@ -28,6 +28,8 @@ namespace ValdeVel.Forms
 			// The node's Tag, not its text, holds the series key. That key becomes the element
 			// name under /root/Products in every config lookup below.
 			GlobalScrewType = tn.Tag.ToString();
+			// The current model belongs to the series it was computed in.
+			objModel = null;
 			String seltype = GlobalScrewType;
 			String imgFilePath = FileOperate.getFilePath("\\resources\\ProductsConfig.xml");
 			SyneMex.Common.xmlFileReader xmlReader = new SyneMex.Common.xmlFileReader();
