@@ -96,9 +96,13 @@ namespace ValdeVel.Tests
                     else if (f is MainFrameDranora mf && !started && mf.Visible && (int)Field(mf, "initFlag") == 1)
                     {
                         started = true;
-                        try { job(mf); }
-                        catch (Exception ex) { failure = ex; }
-                        if (!mf.IsDisposed) mf.Close();
+                        // Run outside this tick, so that the timer goes on driving the dialogs the job opens.
+                        mf.BeginInvoke((MethodInvoker)(() =>
+                        {
+                            try { job(mf); }
+                            catch (Exception ex) { failure = ex; }
+                            if (!mf.IsDisposed) mf.Close();
+                        }));
                     }
                 }
             };
@@ -242,7 +246,7 @@ namespace ValdeVel.Tests
         [Fact]
         public void SelectByCapacityRecommendsTheFirstModelReaching95Percent()
         {
-            string text = null, none = null;
+            string text = null, none = null, recommended = null;
             List<string> models = null, capacities = null;
             Run(mf =>
             {
@@ -253,13 +257,14 @@ namespace ValdeVel.Tests
                 models = Column(mf, 0);
                 capacities = Column(mf, 2);
                 text = ((UserMain)Field(mf, "um")).rtbAlarm.Text;
+                recommended = MainFrameDranora.Proname;
                 capacity.Text = "100000";
                 Calculate(mf);
                 none = ((UserMain)Field(mf, "um")).rtbAlarm.Text;
             });
             string expected = models[capacities.FindIndex(c => double.Parse(c) >= 95)];
             Assert.EndsWith(expected, text);
-            Assert.Equal(expected, MainFrameDranora.Proname);
+            Assert.Equal(expected, recommended);
             Assert.Contains("No matching model", none);
         }
 
