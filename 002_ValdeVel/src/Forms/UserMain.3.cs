@@ -54,7 +54,7 @@ namespace ValdeVel.Forms
             List<string[]> lines = new List<string[]>();
             foreach (DataRow row in dtoutput.Rows)
             {
-                lines.Add(new string[] { row[1] + "：", " ", row[3].ToString(), " " + row[2] });
+                lines.Add(new string[] { row[1] + ":", " ", row[3].ToString(), " " + row[2] });
                 if (lines.Count == 2)
                 {
                     lines.Add(new string[] { IniFileReader.Reader("output_S10", "蒸发温度 ℃："), " ", GetObjPro("S10"), "" });

@@ -792,10 +792,13 @@ namespace ValdeVel.Forms
             this.panelControl4.Controls.Add(this.lbtechData1);
             this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.FieldName = "Attrname";
+            this.gridColumn3.Caption = "参数";
             this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.FieldName = "Attrval";
+            this.gridColumn7.Caption = "数值";
             this.gridColumn10.Name = "gridColumn10";
             this.gridColumn10.FieldName = "dw";
+            this.gridColumn10.Caption = "单位";
             this.gridView2.Name = "gridView2";
             this.gridView2.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn3, this.gridColumn7, this.gridColumn10 });
             this.gridTech.Name = "gridTech";
@@ -872,10 +875,13 @@ namespace ValdeVel.Forms
             this.panel5.Controls.Add(this.picproimglist2);
             this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.FieldName = "val1";
+            this.gridColumn5.Caption = "序号";
             this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.FieldName = "val2";
+            this.gridColumn2.Caption = "名称";
             this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.FieldName = "val3";
+            this.gridColumn6.Caption = "供货";
             this.gridView3.Name = "gridView3";
             this.gridView3.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn5, this.gridColumn2, this.gridColumn6 });
             this.gridsupply.Name = "gridsupply";
@@ -913,10 +919,13 @@ namespace ValdeVel.Forms
             this.lbfiletxt1.Location = new System.Drawing.Point(48, 40);
             this.gridColumn11.Name = "gridColumn11";
             this.gridColumn11.FieldName = "Attrname";
+            this.gridColumn11.Caption = "参数";
             this.gridColumn12.Name = "gridColumn12";
             this.gridColumn12.FieldName = "Attrval";
+            this.gridColumn12.Caption = "数值";
             this.gridColumn13.Name = "gridColumn13";
             this.gridColumn13.FieldName = "dw";
+            this.gridColumn13.Caption = "单位";
             this.gridFileView.Name = "gridFileView";
             this.gridFileView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn11, this.gridColumn12, this.gridColumn13 });
             this.gridfile.Name = "gridfile";
@@ -924,10 +933,13 @@ namespace ValdeVel.Forms
             this.gridfile.MainView = this.gridFileView;
             this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.FieldName = "val1";
+            this.gridColumn4.Caption = "序号";
             this.gridColumn8.Name = "gridColumn8";
             this.gridColumn8.FieldName = "val2";
+            this.gridColumn8.Caption = "名称";
             this.gridColumn9.Name = "gridColumn9";
             this.gridColumn9.FieldName = "val3";
+            this.gridColumn9.Caption = "供货";
             this.gridViewFile1.Name = "gridViewFile1";
             this.gridViewFile1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn4, this.gridColumn8, this.gridColumn9 });
             this.gridfile1.Name = "gridfile1";
@@ -948,7 +960,7 @@ namespace ValdeVel.Forms
             this.tabtenderText1.Name = "tabtenderText1";
             this.tabtenderText1.Text = "投标文件";
             // 
-            // 外形尺寸及接口 (tab 5): the drawing above the connection table.
+            // 外形尺寸及接口 (tab 5): the drawing beside the connection table.
             // 
             this.lbdimenConnection1.Name = "lbdimenConnection1";
             this.lbdimenConnection1.Text = "外形尺寸及接口";
@@ -965,25 +977,26 @@ namespace ValdeVel.Forms
             this.toppanle.Controls.Add(this.lbdimenConnection1);
             this.toppanle.Controls.Add(this.simpleButton4);
             this.pictureBox3.Name = "pictureBox3";
-            this.pictureBox3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pictureBox3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pictureBox3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pictureBox3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.GridDH.Name = "GridDH";
             this.GridDH.FieldName = "val1";
+            this.GridDH.Caption = "代号";
             this.GridName.Name = "GridName";
             this.GridName.FieldName = "val2";
+            this.GridName.Caption = "名称";
             this.gridinterfacenamec.Name = "gridinterfacenamec";
             this.gridinterfacenamec.FieldName = "val3";
             this.gridinterfaceView.Name = "gridinterfaceView";
             this.gridinterfaceView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.GridDH, this.GridName, this.gridinterfacenamec });
             this.gridinterface.Name = "gridinterface";
-            this.gridinterface.Dock = System.Windows.Forms.DockStyle.Top;
-            this.gridinterface.Height = 200;
+            this.gridinterface.Dock = System.Windows.Forms.DockStyle.Right;
+            this.gridinterface.Width = 320;
             this.gridinterface.MainView = this.gridinterfaceView;
             this.paneLcontent.Name = "paneLcontent";
             this.paneLcontent.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.paneLcontent.AutoScroll = true;
-            this.paneLcontent.Controls.Add(this.gridinterface);
             this.paneLcontent.Controls.Add(this.pictureBox3);
+            this.paneLcontent.Controls.Add(this.gridinterface);
             this.tabControlPanel5.Name = "tabControlPanel5";
             this.tabControlPanel5.Controls.Add(this.paneLcontent);
             this.tabControlPanel5.Controls.Add(this.toppanle);
