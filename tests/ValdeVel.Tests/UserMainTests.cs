@@ -242,6 +242,9 @@ namespace ValdeVel.Tests
             Assert.NotNull(um.pictureBox3.Image);
             Assert.Equal(new[] { new[] { "SL", "吸气口", "DN53" }, new[] { "DL", "排气口", "DN42" } }, Rows(Get<GridView>("gridinterfaceView")));
             Assert.Equal("SRC-S-113", Get<DevExpress.XtraGrid.Columns.GridColumn>("gridinterfacenamec").Caption);
+            WithDialogs(() => ((Button)Get<Button>("simpleButton4")).PerformClick());
+            Assert.True(File.Exists(Path.Combine(temp, "wxtz.jpg")));
+            Assert.Single(boxes);
         }
 
         [Fact]
@@ -281,14 +284,7 @@ namespace ValdeVel.Tests
             object m = Load();
             UserMain.strShowContent = null;
             string file = Path.Combine(Application.StartupPath, "c:", "Results.tmp");
-            try
-            {
-                Click("btnShowTxt");
-            }
-            catch (System.ComponentModel.Win32Exception)
-            {
-                // no program here opens a .tmp file
-            }
+            Click("btnShowTxt");
 
             string[] lines = File.ReadAllLines(file);
             File.Delete(file);
@@ -326,6 +322,7 @@ namespace ValdeVel.Tests
                 Assert.Contains("制冷量kW" + Value(m, "J5"), text);
                 Assert.Contains("电源400/3/50", text);
                 Assert.Contains("R22", text);
+                Assert.Single(word.MainDocumentPart.ImageParts);
             }
         }
 
@@ -345,6 +342,7 @@ namespace ValdeVel.Tests
             Assert.Contains("压缩机型号：|SRC-S-113", cells);
             Assert.Contains("制冷量|" + Value(m, "J5") + "|kW", cells);
             Assert.Contains("蒸发压力：|" + ((dynamic)m).J4 + "|bar", cells);
+            Assert.Single(((NPOI.XSSF.UserModel.XSSFDrawing)sheet.CreateDrawingPatriarch()).GetShapes());
             Assert.True(new FileInfo(TempFile("SRCScrew-Result-*.pdf")).Length > 0);
         }
 

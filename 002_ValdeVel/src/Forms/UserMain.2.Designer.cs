@@ -360,8 +360,8 @@ namespace ValdeVel.Forms
                 {
                     System.Drawing.Bitmap bm = new Bitmap(ucChart1.Width - 200, ucChart1.Height);
                     ucChart1.DrawToBitmap(bm, new Rectangle(0, 0, ucChart1.Width, ucChart1.Height));
-                    bm.Save(dir.FullName + "\\1.jpg");
-                    write.InsertImage(dir.FullName + "\\1.jpg", 380, 300);
+                    bm.Save(dir.FullName + "/1.jpg");
+                    write.InsertImage(dir.FullName + "/1.jpg", 380, 300);
                     write.Writeln("");
                 }
                 catch (System.Exception)

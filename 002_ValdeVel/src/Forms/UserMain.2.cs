@@ -140,7 +140,7 @@ namespace ValdeVel.Forms
                 // Opens the file with whatever program is associated with .tmp on this machine.
                 System.Diagnostics.Process.Start(strFile);
             }
-            catch (System.IO.IOException exp)
+            catch (System.Exception exp)
             {
             }
         }

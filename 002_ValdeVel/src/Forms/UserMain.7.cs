@@ -218,7 +218,7 @@ namespace ValdeVel.Forms
             {
                 // A new timestamped image is written to TEMP on every export and is not deleted
                 // afterwards.
-                string imgPath = dir.FullName + "\\" + System.DateTime.Now.ToString("yyyyMMddHHmmssms") + ".jpg";
+                string imgPath = dir.FullName + "/" + System.DateTime.Now.ToString("yyyyMMddHHmmssms") + ".jpg";
                 Bitmap imgChart = new Bitmap(ucChart2.Width, ucChart2.Height);
                 ucChart2.DrawToBitmap(imgChart, new Rectangle(0, 0, ucChart2.Width, ucChart2.Height));
                 imgChart.Save(imgPath);
@@ -546,7 +546,7 @@ namespace ValdeVel.Forms
             {
                 string mydocpath = Environment.GetEnvironmentVariable("TEMP");
                 DirectoryInfo dir = new DirectoryInfo(mydocpath);
-                string pathss = dir.FullName + "\\wxtz.jpg";
+                string pathss = dir.FullName + "/wxtz.jpg";
                 pictureBox3.Image.Save(pathss);
                 Microsoft.Office.Interop.Word.Application WordApp1 = (Microsoft.Office.Interop.Word.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("000209FF-0000-0000-C000-000000000046")));
                 object miss = System.Reflection.Missing.Value;

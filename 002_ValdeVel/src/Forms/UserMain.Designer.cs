@@ -1071,6 +1071,7 @@ namespace ValdeVel.Forms
             // 
             this.menuTypeTab.Name = "menuTypeTab";
             this.menuTypeTab.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.menuTypeTab.Size = new System.Drawing.Size(760, 440);
             DevComponents.DotNetBar.TabItem[] tabs = { this.tabouttxt1, this.tabtechData1, this.taboperatingLimit1, this.tabsupplyScope1, this.tabtenderText1, this.tabdimenConnection1, this.tabproductPhoto1, this.tabflow1 };
             DevComponents.DotNetBar.TabControlPanel[] panels = { this.tabControlPanel3, this.tabControlPanel8, this.tabControlPanel9, this.tabControlPanel4, this.tabControlPanel7, this.tabControlPanel5, this.tabControlPanel6, this.tabControlPanel2 };
             for (int i = 0; i < tabs.Length; i++)
