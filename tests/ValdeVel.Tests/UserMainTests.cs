@@ -49,19 +49,19 @@ namespace ValdeVel.Tests
         }
 
         /// <summary>The model of the series at te/tc, as the main window computes it.</summary>
-        private static object Compute(string type, string name, double te, double tc, char s7 = 'N', int hz = 50, int volt = 400)
+        private static object Compute(string type, string name, double te, double tc, char s7, int hz, int volt, string refrigerant)
         {
-            string[] inputs = { name, "2950", "100", "0", tc.ToString(), "5", s7.ToString(), "10", "0", te.ToString(), "0", "0", "R22", "0", "0", "0", "N", hz.ToString(), volt.ToString(), "0" };
+            string[] inputs = { name, "2950", "100", "0", tc.ToString(), "5", s7.ToString(), "10", "0", te.ToString(), "0", "0", refrigerant, "0", "0", "0", "N", hz.ToString(), volt.ToString(), "0" };
             Type runner = typeof(MainFrameDranora).Assembly.GetType("ValdeVel.Forms.ModelRunner");
             return runner.GetMethod("Compute", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { type, inputs });
         }
 
-        private dynamic Load(string type = "SRCScrew", string name = "SRC-S-113", double te = -10, double tc = 40, char s7 = 'N', int hz = 50, int volt = 400)
+        private dynamic Load(string type = "SRCScrew", string name = "SRC-S-113", double te = -10, double tc = 40, char s7 = 'N', int hz = 50, int volt = 400, string refrigerant = "R22")
         {
             MainFrameDranora.GlobalScrewType = type;
             MainFrameDranora.Proname = name;
-            MainFrameDranora.ScrewS13 = "R22";
-            FlowNO.objModel = Compute(type, name, te, tc, s7, hz, volt);
+            MainFrameDranora.ScrewS13 = refrigerant;
+            FlowNO.objModel = Compute(type, name, te, tc, s7, hz, volt, refrigerant);
             if (um == null)
             {
                 um = new UserMain { Dock = DockStyle.Fill };
@@ -220,6 +220,17 @@ namespace ValdeVel.Tests
 
             Assert.Equal(new System.Drawing.PointF(-45, 20), Get<testChart.ucChart>("ucChart1").dataPoint[0]);
             Assert.StartsWith("A1区", Get<testChart.ucChart>("ucChart1").A2AREA);
+        }
+
+        [Fact]
+        public void TranscriticalSeriesEnvelopeIsTheOneOfTheModelsSuffix()
+        {
+            object m = Load("SPTScrew", "SPT42-11L", -10, 30, refrigerant: "R744");
+            var chart = Get<testChart.ucChart>("ucChart1");
+
+            Assert.Equal(130, chart.yEnd);
+            Assert.Equal(new System.Drawing.PointF(-20, 35), chart.dataPoint[0]);
+            Assert.Equal((float)((dynamic)m).J3, chart.dPoint.Y);
         }
 
         [Fact]
