@@ -25,8 +25,9 @@ namespace ValdeVel.Tests
         public FlowNONewFormTests()
         {
             Assert.False(File.Exists(RegFile));
+            FileOperate.xmlFileDecodeTofile();
             savedLastRun = File.Exists(LastRunFile) ? File.ReadAllText(LastRunFile) : null;
-            savedSetting = RegisterOp.getSetting(null, "CurrentValue", null);
+            savedSetting = RegisterOp.getSetting(null, "CurrentValue", "-1");
             SetLastRun(null);
             MainFrameDranora.iUnitOption = 0;
             MainFrameDranora.LanguageStatus = "English";
@@ -40,7 +41,7 @@ namespace ValdeVel.Tests
             {
                 RegisterOp.WriteHideFile(savedLastRun);
             }
-            if (savedSetting != null)
+            if (savedSetting != "-1")
             {
                 RegisterOp.WriteSetting(null, "CurrentValue", savedSetting);
             }
@@ -69,10 +70,9 @@ namespace ValdeVel.Tests
         }
 
         /// <summary>
-        /// Shows a NewForm (its Load runs the licence check); returns the texts of the message
-        /// boxes it opened, each closed as it appears.
+        /// Runs action; returns the texts of the message boxes it opened, each closed as it appears.
         /// </summary>
-        static List<string> ShowNewForm(out bool closed)
+        static List<string> Messages(Action action)
         {
             var shown = new List<string>();
             var timer = new Timer { Interval = 200 };
@@ -85,10 +85,24 @@ namespace ValdeVel.Tests
                 }
             };
             timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+            }
+            return shown;
+        }
+
+        /// <summary>
+        /// Shows a NewForm (its Load runs the licence check); returns the messages it showed.
+        /// </summary>
+        static List<string> ShowNewForm(out bool closed)
+        {
             var nf = new NewForm();
-            nf.Show();
-            Application.DoEvents();
-            timer.Stop();
+            List<string> shown = Messages(() => { nf.Show(); Application.DoEvents(); });
             closed = nf.IsDisposed || !nf.Visible;
             nf.Dispose();
             return shown;
@@ -162,15 +176,16 @@ namespace ValdeVel.Tests
         {
             MainFrameDranora.GlobalScrewType = "SRCScrew";
             MainFrameDranora.Proname = "SRC-S-113";
-            f.OSScrewS2.Text = "2950";
             f.OSScrewS3.Text = "100";
             f.OSScrewS5.Text = "35";
             f.OSScrewS6.Text = "5";
             f.OSScrewS8.Text = "10";
             f.OSScrewS10.Text = "0";
-            f.OSScrewS13.Text = "R22";
-            f.comOSScrewS18.Text = "50";
-            f.comOSScrewS19.Text = "400";
+            FlowNO.refreshS13Realize();
+            f.OSScrewS13.SelectedItem = "R22";
+            f.comOSScrewS18.Properties.Items.Clear();
+            f.comOSScrewS18.Properties.Items.AddRange(new object[] { "50", "60" });
+            f.comOSScrewS18.SelectedIndex = 0;
         }
 
         [Fact]
@@ -181,7 +196,7 @@ namespace ValdeVel.Tests
                 FlowNO f = FlowNOOf(um);
                 FillSRC113(f);
                 MainFrameDranora.iUnitOption = 1;
-                FlowNO.LoadUnitTranslationRealize();
+                Assert.Empty(Messages(() => FlowNO.LoadUnitTranslationRealize()));
 
                 Assert.Equal("95", f.OSScrewS5.Text);
                 Assert.Equal("32", f.OSScrewS10.Text);
@@ -203,19 +218,7 @@ namespace ValdeVel.Tests
                 f.OSScrewS5.Text = "x";
                 MainFrameDranora.LanguageStatus = "Chinese";
                 FlowNO.objModel = null;
-                var shown = new List<string>();
-                var timer = new Timer { Interval = 200 };
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form m in Application.OpenForms.Cast<Form>().Where(m => m.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        shown.Add((string)m.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m));
-                        m.Close();
-                    }
-                };
-                timer.Start();
-                f.cacurateandshow(MainFrameDranora.Proname);
-                timer.Stop();
+                List<string> shown = Messages(() => f.cacurateandshow(MainFrameDranora.Proname));
 
                 Assert.Equal(new[] { "输入有误，请检查输入值。" }, shown);
                 Assert.Null(FlowNO.objModel);
@@ -227,9 +230,12 @@ namespace ValdeVel.Tests
         {
             // Starts behind the licence check: NewForm is created but not shown, so its Load (which
             // runs the check) does not run; the handlers Load sets after the check are set here.
+            // UserMain's views are statics set by a UserMain that has loaded, as the main window's
+            // does: one is shown first.
             using (var nf = new NewForm())
             using (var host = new Form())
             {
+                host.Controls.Add(new UserMain());
                 NewForm.GlobalScrewType = "SRCScrew";
                 NewForm.AddBarOne = (appconfigOpt.BarDelegate)Delegate.CreateDelegate(typeof(appconfigOpt.BarDelegate), nf, "AddBar");
                 NewForm.ItemClickOne = nf.ItemClick;

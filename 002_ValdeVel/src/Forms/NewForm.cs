@@ -1720,7 +1720,7 @@ namespace ValdeVel.Forms
         private string getFilePath(string filename)
         {
             string strDir = "";
-            strDir = Application.StartupPath + "..\\";
+            strDir = Application.StartupPath;//启动目录本身（Windows 把 "<startup>..\\" 读作它，去掉末尾的点）
             Directory.SetCurrentDirectory(strDir);
             string strPath = Directory.GetCurrentDirectory() + filename;
             return strPath;
