@@ -154,8 +154,9 @@ namespace ValdeVel.Tests
             MainFrameDranora.iUnitOption = 1;
             IniFileReader.Section = "English";
             IniFileReader.IniPath = FileOperate.getFilePath("\\resources\\language\\English.ini");
-            UserMain.ChangeLangDelegate();
+            MainFrameDranora.ChangeLanguageForUserMain(um);
 
+            Assert.Equal("Output data", Get<DevComponents.DotNetBar.TabItem>("tabouttxt1").Text);
             string[] capacity = Rows(Get<GridView>("gridView1"))[2];
             Assert.Equal("Cooling capacity", capacity[1]);
             Assert.Equal("Btu/h", capacity[2]);
