@@ -400,5 +400,19 @@ namespace ValdeVel.Tests
             UserMain.ChangeLangDatagridViewDelegate();
             Assert.Equal(2, Get<GridView>("gridView5").RowCount);
         }
+
+        [Fact]
+        public void TranscriticalBatchRunsOverTheDischargePressure()
+        {
+            Load("SPTScrew", "SPT42-11L", -10, 30, 'Y', refrigerant: "R744");
+            Click("btnBatchComp");
+            Assert.True(Get<TextBox>("tbS44").Visible);
+            Assert.Equal(new[] { "100", "120" }, new[] { "tbLnBegin", "tbLnEnd" }.Select(n => Get<TextBox>(n).Text));
+
+            Click("btnSameDevice");
+            GridView view = Get<GridView>("gridView5");
+            Assert.Equal("排气压力(barA)", view.Columns[2].Caption);
+            Assert.Equal(new[] { "10", "120" }, Rows(view)[8].Skip(1).Take(2));
+        }
     }
 }
