@@ -523,69 +523,78 @@ namespace ValdeVel.Forms
             this.SuspendLayout();
             // 
             // 输出指标 (tab 0): outputs on the right, application chart and alarm text on the left,
-            // export buttons on top; the batch panel covers the tab when btnBatchComp is on.
+            // export buttons on top in a row (their texts change with the language); the batch panel
+            // covers the tab when btnBatchComp is on.
             // 
             this.lbouttxt1.Name = "lbouttxt1";
             this.lbouttxt1.Text = "输出指标";
-            this.lbouttxt1.Location = new System.Drawing.Point(8, 9);
+            this.lbouttxt1.Dock = System.Windows.Forms.DockStyle.Left;
             this.lbouttxt1.AutoSize = true;
+            this.lbouttxt1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnShowTxt.Name = "btnShowTxt";
             this.btnShowTxt.Text = "TXT";
-            this.btnShowTxt.Location = new System.Drawing.Point(0, 4);
+            this.btnShowTxt.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btnShowTxt.AutoSize = true;
             this.btnShowTxt.Size = new System.Drawing.Size(50, 24);
             this.btnShowTxt.Click += new System.EventHandler(this.btnShowTxt_Click);
             this.btnShowWord.Name = "btnShowWord";
             this.btnShowWord.Text = "Word";
-            this.btnShowWord.Location = new System.Drawing.Point(52, 4);
+            this.btnShowWord.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btnShowWord.AutoSize = true;
             this.btnShowWord.Size = new System.Drawing.Size(50, 24);
             this.btnShowWord.Click += new System.EventHandler(this.btnShowWord_Click);
             this.simpleButton1.Name = "simpleButton1";
             this.simpleButton1.Text = "PDF";
-            this.simpleButton1.Location = new System.Drawing.Point(104, 4);
+            this.simpleButton1.Dock = System.Windows.Forms.DockStyle.Left;
+            this.simpleButton1.AutoSize = true;
             this.simpleButton1.Size = new System.Drawing.Size(50, 24);
             this.simpleButton1.Click += new System.EventHandler(this.btnShowPDF_Click);
             this.simpleButton3.Name = "simpleButton3";
             this.simpleButton3.Text = "Excel";
-            this.simpleButton3.Location = new System.Drawing.Point(156, 4);
+            this.simpleButton3.Dock = System.Windows.Forms.DockStyle.Left;
+            this.simpleButton3.AutoSize = true;
             this.simpleButton3.Size = new System.Drawing.Size(50, 24);
             this.simpleButton3.Click += new System.EventHandler(this.btnShowExcel_Click);
             this.lblDxsxs.Name = "lblDxsxs";
             this.lblDxsxs.Text = "多项式系数";
-            this.lblDxsxs.Location = new System.Drawing.Point(212, 9);
+            this.lblDxsxs.Dock = System.Windows.Forms.DockStyle.Left;
             this.lblDxsxs.AutoSize = true;
+            this.lblDxsxs.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnexportexcel.Name = "btnexportexcel";
             this.btnexportexcel.Text = "↓";
-            this.btnexportexcel.Location = new System.Drawing.Point(282, 4);
+            this.btnexportexcel.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btnexportexcel.AutoSize = true;
             this.btnexportexcel.Size = new System.Drawing.Size(28, 24);
             this.btnexportexcel.Click += new System.EventHandler(this.btnexportexcel_Click);
             this.lblQdmx.Name = "lblQdmx";
             this.lblQdmx.Text = "配置清单明细";
-            this.lblQdmx.Location = new System.Drawing.Point(316, 9);
+            this.lblQdmx.Dock = System.Windows.Forms.DockStyle.Left;
             this.lblQdmx.AutoSize = true;
+            this.lblQdmx.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnexportpdf.Name = "btnexportpdf";
             this.btnexportpdf.Text = "↓";
-            this.btnexportpdf.Location = new System.Drawing.Point(398, 4);
+            this.btnexportpdf.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btnexportpdf.AutoSize = true;
             this.btnexportpdf.Size = new System.Drawing.Size(28, 24);
             this.btnexportpdf.Click += new System.EventHandler(this.btnexportpdf_Click);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Visible = false;
             this.panelControl3.Name = "panelControl3";
-            this.panelControl3.Location = new System.Drawing.Point(80, 0);
-            this.panelControl3.Size = new System.Drawing.Size(440, 32);
-            this.panelControl3.Controls.Add(this.btnShowTxt);
-            this.panelControl3.Controls.Add(this.btnShowWord);
-            this.panelControl3.Controls.Add(this.simpleButton1);
-            this.panelControl3.Controls.Add(this.simpleButton3);
-            this.panelControl3.Controls.Add(this.lblDxsxs);
-            this.panelControl3.Controls.Add(this.btnexportexcel);
-            this.panelControl3.Controls.Add(this.lblQdmx);
-            this.panelControl3.Controls.Add(this.btnexportpdf);
+            this.panelControl3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelControl3.Controls.Add(this.pictureBox1);
+            this.panelControl3.Controls.Add(this.btnexportpdf);
+            this.panelControl3.Controls.Add(this.lblQdmx);
+            this.panelControl3.Controls.Add(this.btnexportexcel);
+            this.panelControl3.Controls.Add(this.lblDxsxs);
+            this.panelControl3.Controls.Add(this.simpleButton3);
+            this.panelControl3.Controls.Add(this.simpleButton1);
+            this.panelControl3.Controls.Add(this.btnShowWord);
+            this.panelControl3.Controls.Add(this.btnShowTxt);
             this.panelControl1.Name = "panelControl1";
             this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControl1.Height = 34;
-            this.panelControl1.Controls.Add(this.lbouttxt1);
             this.panelControl1.Controls.Add(this.panelControl3);
+            this.panelControl1.Controls.Add(this.lbouttxt1);
             this.ucChart2.Name = "ucChart2";
             this.ucChart2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucChart2.BackColor = System.Drawing.Color.White;
@@ -792,10 +801,13 @@ namespace ValdeVel.Forms
             this.panelControl4.Controls.Add(this.lbtechData1);
             this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.FieldName = "Attrname";
+            this.gridColumn3.Caption = "参数";
             this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.FieldName = "Attrval";
+            this.gridColumn7.Caption = "数值";
             this.gridColumn10.Name = "gridColumn10";
             this.gridColumn10.FieldName = "dw";
+            this.gridColumn10.Caption = "单位";
             this.gridView2.Name = "gridView2";
             this.gridView2.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn3, this.gridColumn7, this.gridColumn10 });
             this.gridTech.Name = "gridTech";
@@ -872,10 +884,13 @@ namespace ValdeVel.Forms
             this.panel5.Controls.Add(this.picproimglist2);
             this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.FieldName = "val1";
+            this.gridColumn5.Caption = "序号";
             this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.FieldName = "val2";
+            this.gridColumn2.Caption = "名称";
             this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.FieldName = "val3";
+            this.gridColumn6.Caption = "供货";
             this.gridView3.Name = "gridView3";
             this.gridView3.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn5, this.gridColumn2, this.gridColumn6 });
             this.gridsupply.Name = "gridsupply";
@@ -913,10 +928,13 @@ namespace ValdeVel.Forms
             this.lbfiletxt1.Location = new System.Drawing.Point(48, 40);
             this.gridColumn11.Name = "gridColumn11";
             this.gridColumn11.FieldName = "Attrname";
+            this.gridColumn11.Caption = "参数";
             this.gridColumn12.Name = "gridColumn12";
             this.gridColumn12.FieldName = "Attrval";
+            this.gridColumn12.Caption = "数值";
             this.gridColumn13.Name = "gridColumn13";
             this.gridColumn13.FieldName = "dw";
+            this.gridColumn13.Caption = "单位";
             this.gridFileView.Name = "gridFileView";
             this.gridFileView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn11, this.gridColumn12, this.gridColumn13 });
             this.gridfile.Name = "gridfile";
@@ -924,10 +942,13 @@ namespace ValdeVel.Forms
             this.gridfile.MainView = this.gridFileView;
             this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.FieldName = "val1";
+            this.gridColumn4.Caption = "序号";
             this.gridColumn8.Name = "gridColumn8";
             this.gridColumn8.FieldName = "val2";
+            this.gridColumn8.Caption = "名称";
             this.gridColumn9.Name = "gridColumn9";
             this.gridColumn9.FieldName = "val3";
+            this.gridColumn9.Caption = "供货";
             this.gridViewFile1.Name = "gridViewFile1";
             this.gridViewFile1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn4, this.gridColumn8, this.gridColumn9 });
             this.gridfile1.Name = "gridfile1";
@@ -948,7 +969,7 @@ namespace ValdeVel.Forms
             this.tabtenderText1.Name = "tabtenderText1";
             this.tabtenderText1.Text = "投标文件";
             // 
-            // 外形尺寸及接口 (tab 5): the drawing above the connection table.
+            // 外形尺寸及接口 (tab 5): the drawing beside the connection table.
             // 
             this.lbdimenConnection1.Name = "lbdimenConnection1";
             this.lbdimenConnection1.Text = "外形尺寸及接口";
@@ -965,25 +986,26 @@ namespace ValdeVel.Forms
             this.toppanle.Controls.Add(this.lbdimenConnection1);
             this.toppanle.Controls.Add(this.simpleButton4);
             this.pictureBox3.Name = "pictureBox3";
-            this.pictureBox3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pictureBox3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pictureBox3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pictureBox3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.GridDH.Name = "GridDH";
             this.GridDH.FieldName = "val1";
+            this.GridDH.Caption = "代号";
             this.GridName.Name = "GridName";
             this.GridName.FieldName = "val2";
+            this.GridName.Caption = "名称";
             this.gridinterfacenamec.Name = "gridinterfacenamec";
             this.gridinterfacenamec.FieldName = "val3";
             this.gridinterfaceView.Name = "gridinterfaceView";
             this.gridinterfaceView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.GridDH, this.GridName, this.gridinterfacenamec });
             this.gridinterface.Name = "gridinterface";
-            this.gridinterface.Dock = System.Windows.Forms.DockStyle.Top;
-            this.gridinterface.Height = 200;
+            this.gridinterface.Dock = System.Windows.Forms.DockStyle.Right;
+            this.gridinterface.Width = 320;
             this.gridinterface.MainView = this.gridinterfaceView;
             this.paneLcontent.Name = "paneLcontent";
             this.paneLcontent.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.paneLcontent.AutoScroll = true;
-            this.paneLcontent.Controls.Add(this.gridinterface);
             this.paneLcontent.Controls.Add(this.pictureBox3);
+            this.paneLcontent.Controls.Add(this.gridinterface);
             this.tabControlPanel5.Name = "tabControlPanel5";
             this.tabControlPanel5.Controls.Add(this.paneLcontent);
             this.tabControlPanel5.Controls.Add(this.toppanle);
@@ -1058,6 +1080,7 @@ namespace ValdeVel.Forms
             // 
             this.menuTypeTab.Name = "menuTypeTab";
             this.menuTypeTab.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.menuTypeTab.Size = new System.Drawing.Size(760, 440);
             DevComponents.DotNetBar.TabItem[] tabs = { this.tabouttxt1, this.tabtechData1, this.taboperatingLimit1, this.tabsupplyScope1, this.tabtenderText1, this.tabdimenConnection1, this.tabproductPhoto1, this.tabflow1 };
             DevComponents.DotNetBar.TabControlPanel[] panels = { this.tabControlPanel3, this.tabControlPanel8, this.tabControlPanel9, this.tabControlPanel4, this.tabControlPanel7, this.tabControlPanel5, this.tabControlPanel6, this.tabControlPanel2 };
             for (int i = 0; i < tabs.Length; i++)
