@@ -221,6 +221,23 @@ namespace ValdeVel.Tests
         }
 
         [Fact]
+        public void R290IsOfferedOnlyForModelsInTheSeriesR290List()
+        {
+            bool listed = false, other = true;
+            Run(mf =>
+            {
+                ComboBoxEdit model = Find<ComboBoxEdit>(mf, "cbeProTypeSelect");
+                ComboBoxEdit s13 = Find<ComboBoxEdit>(mf, "OSScrewS13");
+                model.SelectedIndex = model.Items.IndexOf("SRC-S-113");
+                listed = s13.Items.Contains("R290");
+                model.SelectedIndex = model.Items.IndexOf("SRC-S-353");
+                other = s13.Items.Contains("R290");
+            });
+            Assert.True(listed);
+            Assert.False(other);
+        }
+
+        [Fact]
         public void CalculateByModelFillsTheGridHighlightsTheModelAndUserMain()
         {
             List<string> models = null;
