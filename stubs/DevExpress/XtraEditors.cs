@@ -61,12 +61,16 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class LabelControl : Label
+    // Like DevExpress's own, a LabelControl is no WinForms Label (the forms' language walks tell the
+    // two apart): a Control that draws its text and sizes itself to it.
+    public class LabelControl : Control
     {
         private LabelAutoSizeMode autoSizeMode;
+        private System.Drawing.ContentAlignment textAlign = System.Drawing.ContentAlignment.TopLeft;
 
         public LabelControl()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
             Appearance = new AppearanceObject(this);
             AutoSize = true;
         }
@@ -77,6 +81,44 @@ namespace DevExpress.XtraEditors
         {
             get { return autoSizeMode; }
             set { autoSizeMode = value; AutoSize = value != LabelAutoSizeMode.None; }
+        }
+
+        public override bool AutoSize
+        {
+            get { return base.AutoSize; }
+            set { base.AutoSize = value; FitText(); }
+        }
+
+        public System.Drawing.ContentAlignment TextAlign
+        {
+            get { return textAlign; }
+            set { textAlign = value; Invalidate(); }
+        }
+
+        public override System.Drawing.Size GetPreferredSize(System.Drawing.Size proposedSize)
+        {
+            return TextRenderer.MeasureText(Text ?? "", Font) + Padding.Size;
+        }
+
+        private void FitText()
+        {
+            if (AutoSize && Dock == DockStyle.None) Size = GetPreferredSize(System.Drawing.Size.Empty);
+            Invalidate();
+        }
+
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitText(); }
+
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitText(); }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            TextFormatFlags flags = TextFormatFlags.WordBreak;
+            string align = textAlign.ToString();
+            if (align.StartsWith("Middle")) flags |= TextFormatFlags.VerticalCenter;
+            else if (align.StartsWith("Bottom")) flags |= TextFormatFlags.Bottom;
+            if (align.EndsWith("Center")) flags |= TextFormatFlags.HorizontalCenter;
+            else if (align.EndsWith("Right")) flags |= TextFormatFlags.Right;
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, flags);
         }
     }
 

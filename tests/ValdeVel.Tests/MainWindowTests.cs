@@ -191,7 +191,7 @@ namespace ValdeVel.Tests
                 si = s10.Text;
                 Find<ComboBoxEdit>(mf, "comUnit").SelectedIndex = 1;
                 ip = s10.Text;
-                unit = Find<Label>(mf, "OSScrewS10Unit").Text;
+                unit = Find<Control>(mf, "OSScrewS10Unit").Text;
             });
             Assert.Equal(double.Parse(si) * 1.8 + 32, double.Parse(ip), 3);
             Assert.Equal("℉", unit);
