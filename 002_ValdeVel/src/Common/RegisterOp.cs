@@ -43,11 +43,8 @@ namespace ValdeVel.Common
         {
             using (RegistryKey rk = Registry.CurrentUser.OpenSubKey(GlobalConst.REGEDIT_PATH + section))
             {
-                if (rk == null)
-                {
-                    return def;
-                }
-                return rk.GetValue(key, def).ToString();
+                object value = rk == null ? null : rk.GetValue(key);
+                return value == null ? def : value.ToString();
             }
         }
 
