@@ -347,7 +347,7 @@ namespace ValdeVel.Forms
             }
         }
 
-        private string[] getDevicesDataS()
+        internal static string[] getDevicesDataS()
         {
             // The loop fills indices 0 to 17 with the same series prefix. Indices 18 and 19 always
             // stay null, and a series not listed here leaves the whole array null. Several series

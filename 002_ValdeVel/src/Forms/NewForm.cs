@@ -164,34 +164,11 @@ namespace ValdeVel.Forms
         }
 
         /// <summary>
-        /// 当前系列的型号前缀，填在 0-17 号（同主窗体的 getDevicesDataS）
+        /// 当前系列的型号前缀（与主窗体同一个系列，用主窗体的 getDevicesDataS）
         /// </summary>
         private string[] getDevicesDataS()
         {
-            string prefix = null;
-            switch (_GlobalScrewType)
-            {
-                case "SPcrew": prefix = "SP"; break;
-                case "SPScrew": prefix = "SPS"; break;
-                case "SPMcrew": prefix = "SPM"; break;
-                case "SBcrew": prefix = "SB"; break;
-                case "SW5LCrew": prefix = "SW5L"; break;
-                case "SRCScrew": case "SRCGScrew": case "SRCSHcrew": case "SRCSZHcrew": case "SRCSZLcrew":
-                case "SRCSExcrew": case "SRCSWcrew": case "SRCSWExcrew": prefix = "SRC-S-"; break;
-                case "C134Screw": case "C134SExcrew": case "C134SLcrew": prefix = "134-S-"; break;
-                case "C134SLExcrew": prefix = "134-S(L)-"; break;
-                case "C134SRcrew": case "C134SRExcrew": prefix = "134-S(R)-"; break;
-                case "C134SWcrew": case "C134SWExcrew": prefix = "134-S(W)-"; break;
-                case "SW3Lcrew": prefix = "SW3L"; break;
-                case "SW3Hcrew": prefix = "SW3H"; break;
-                case "SPTScrew": prefix = "SPT"; break;
-            }
-            string[] devicesInfo = new string[20];
-            for (int i = 0; i < 18; i++)
-            {
-                devicesInfo[i] = prefix;
-            }
-            return devicesInfo;
+            return MainFrameDranora.getDevicesDataS();
         }
 
         [DllImport("user32.dll")]
