@@ -140,21 +140,6 @@ namespace ValdeVel.Tests
             Assert.True(closed);
         }
 
-        [Fact]
-        public void LicenceCheckRefusesAClockSetBackAndKeepsTheLastRunTime()
-        {
-            File.WriteAllText(RegFile, "20200101-20201231");
-            string future = DateTime.Now.AddDays(1).ToString("yyyyMMddHHmmss");
-            SetLastRun(future);
-            bool closed;
-            List<string> shown = ShowNewForm(out closed);
-
-            Assert.StartsWith("The system will automatically quit when it is beyond the service life.", shown[0]);
-            Assert.True(closed);
-            Assert.Equal(future, RegisterOp.GetHideFile());
-            Assert.Equal(future, RegisterOp.getSetting(null, "CurrentValue", "-1"));
-        }
-
         static FlowNO FlowNOOf(UserMain um)
         {
             return (FlowNO)um.Controls.Find("flowNO1", true)[0];

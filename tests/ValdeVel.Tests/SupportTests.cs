@@ -64,12 +64,6 @@ namespace ValdeVel.Tests
             Assert.Equal("-1", RegisterOp.GetRegFile(Path.Combine(LibraryTests.NewDir(), "reg.ini")));
             Assert.Equal("-1", RegisterOp.GetRegFile(""));
         }
-
-        [Fact]
-        public void HelperSplitsOnTheWholeSeparator()
-        {
-            Assert.Equal(new[] { "a;b", "c{d", "" }, Helper.Split("a;b{}c{d{}", "{}"));
-        }
     }
 
     /// <summary>

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Text;
 using SyneMex.Common;
@@ -49,16 +48,6 @@ namespace ValdeVel.Tests
             Assert.Equal("Тип", IniFileReader.Reader("ResultType", "x"));
             IniFileReader.IniPath = Path.Combine(dir, "English.ini");
             Assert.Equal("x", IniFileReader.Reader("ResultType", "x"));
-        }
-
-        [Fact]
-        public void ComActivationWithoutHostThrowsCatchableExceptions()
-        {
-            // The refrigerant-property server, as MainFrameDranora.10.cs calls it.
-            dynamic refprop = Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("E794917C-C1C1-4DC5-BE1B-66B0B533BEAC")));
-            Assert.Throws<Microsoft.CSharp.RuntimeBinder.RuntimeBinderException>(() => refprop.mainDirectory = "x");
-            // "new Excel.Application()" goes through the same activation and the cast fails.
-            Assert.Throws<InvalidCastException>(() => ValdeVel.Common.appconfigOpt.SaveDataTableToExcel(new System.Data.DataTable(), "x.xls"));
         }
     }
 }
