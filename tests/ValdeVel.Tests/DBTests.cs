@@ -103,6 +103,7 @@ namespace ValdeVel.Tests
     }
 
     /// <summary>DBHelper's SQLite parts catalogue through SQLLITEHelper.</summary>
+    [Collection("Startup folder")]
     public class SqliteTests
     {
         private static DataRow Node(string cnname)
@@ -147,15 +148,25 @@ namespace ValdeVel.Tests
         [Fact]
         public void PasswordEncryptsTheDatabase()
         {
-            string db = Path.Combine(LibraryTests.NewDir(), "priveza.db");
-            SQLLITEHelper.GetConnectionString(db, "");
-            Assert.Equal(0, SQLLITEHelper.testConnectionOpen());
+            // The program's own path, which sqllitedbInit opens; the file is not shipped.
+            string db = GlobalConst.SQLLITE_DB_FILE;
+            try
+            {
+                SQLLITEHelper.GetConnectionString(db, "");
+                Assert.Equal(0, SQLLITEHelper.testConnectionOpen());
 
-            DBHelper.createNewDatabase(db, "secret");
-            Assert.Equal(0, SQLLITEHelper.testConnectionOpen());
-            SQLLITEHelper.GetConnectionString(db, "secret");
-            Assert.Equal(1, SQLLITEHelper.testConnectionOpen());
-            Assert.Equal("V1.0.0", DBHelper.getSqlData("select valueEN from datadirectory where typename='dbversion'").Rows[0][0]);
+                DBHelper.createNewDatabase(db, "secret");
+                Assert.Equal(0, SQLLITEHelper.testConnectionOpen());
+                GlobalConst.SQLLITE_DB_PWORD = "secret";
+                Assert.Empty(FlowNONewFormTests.Messages(DBHelper.sqllitedbInit));
+                Assert.Equal(1, SQLLITEHelper.testConnectionOpen());
+                Assert.Equal("V1.0.0", DBHelper.getSqlData("select valueEN from datadirectory where typename='dbversion'").Rows[0][0]);
+            }
+            finally
+            {
+                GlobalConst.SQLLITE_DB_PWORD = "";
+                File.Delete(db);
+            }
         }
     }
 }

@@ -72,7 +72,7 @@ namespace ValdeVel.Tests
         /// <summary>
         /// Runs action; returns the texts of the message boxes it opened, each closed as it appears.
         /// </summary>
-        static List<string> Messages(Action action)
+        internal static List<string> Messages(Action action)
         {
             var shown = new List<string>();
             var timer = new Timer { Interval = 200 };

@@ -167,7 +167,7 @@ namespace ValdeVel.Common
         /// folder. The path is built once, during type initialization. If FileOperate.getFilePath
         /// throws, every member of GlobalConst fails with a TypeInitializationException.
         /// </summary>
-        public static string SQLLITE_DB_FILE = FileOperate.getFilePath("\\Resources\\") + SQLLITE_DB_FILENAME;
+        public static string SQLLITE_DB_FILE = FileOperate.getFilePath("\\resources\\") + SQLLITE_DB_FILENAME;
 
         public static string SQLLITE_DB_PWORD = "";
 
