@@ -24,7 +24,7 @@ namespace ValdeVel.Forms
         {
             string type = MainFrameDranora.GlobalScrewType;
             object cur = FlowNO.objModel;
-            bool transcritical = type == "SPTScrew" && cur != null && Read(cur, "S7") != "N";
+            bool transcritical = type == "SPTScrew" && cur != null && UserMain.GetObjPro("S7") != "N";
             int u = MainFrameDranora.iUnitOption;
 
             DataTable dt = new DataTable();
@@ -45,7 +45,7 @@ namespace ValdeVel.Forms
             string[] inputs = new string[20];
             for (int i = 0; i < 20; i++)
             {
-                inputs[i] = Read(cur, "S" + (i + 1));
+                inputs[i] = UserMain.GetObjPro("S" + (i + 1));
             }
 
             List<string> names = new List<string>();
@@ -93,8 +93,8 @@ namespace ValdeVel.Forms
                     {
                         continue;
                     }
-                    dt.Rows.Add(name, Show(u, "0", p[0]), Show(u, transcritical ? "101" : "0", p[1]),
-                        Show(u, "5", Read(m, "J6")), Show(u, "2", Read(m, "J5")), Show(u, "2", Read(m, "J1")), Show(u, "", Read(m, "J7")));
+                    dt.Rows.Add(name, ModelRunner.Show(u, "0", p[0]), ModelRunner.Show(u, transcritical ? "101" : "0", p[1]), ModelRunner.Show(u, "5", Read(m, "J6")),
+                        ModelRunner.Show(u, "2", Read(m, "J5")), ModelRunner.Show(u, "2", Read(m, "J1")), ModelRunner.Show(u, "", Read(m, "J7")));
                 }
             }
             return dt;
@@ -122,17 +122,6 @@ namespace ValdeVel.Forms
         {
             object v = model.GetType().GetProperty(name)?.GetValue(model, null);
             return v == null ? "" : v.ToString();
-        }
-
-        /// <summary>
-        /// A model value in unit option u (SI when 0), rounded to 2 decimals.
-        /// </summary>
-        internal static string Show(int u, string unitCode, object v)
-        {
-            double d;
-            if (!double.TryParse(v.ToString(), out d)) return v.ToString();
-            if (u == 1 && unitCode != "") d = GlobalConst.translateUnitOption(0, unitCode, d);
-            return Math.Round(d, 2).ToString();
         }
     }
 }

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using ValdeVel.Common;
 
 namespace ValdeVel.Forms
 {
@@ -15,25 +13,26 @@ namespace ValdeVel.Forms
         {
             bool transcritical = NewForm.GlobalScrewType == "SPTScrew" && sptModel == 1;
             bool sb = NewForm.GlobalScrewType == "SBcrew";
+            int u = NewForm.iUnitOption;
             try
             {
                 inputs = new string[20];
                 inputs[0] = proName;
                 inputs[1] = OSScrewS2.Text;
-                inputs[2] = transcritical ? Math.Round(double.Parse(ToSI(OSScrewS33, "101"))).ToString() : OSScrewS3.Text;
-                inputs[3] = transcritical ? ToSI(OSScrewS44, "0") : ToSI(OSScrewS4, "1");
-                inputs[4] = ToSI(OSScrewS5, "0");
-                inputs[5] = ToSI(OSScrewS6, "8");
+                inputs[2] = transcritical ? Math.Round(double.Parse(ModelRunner.ToSI(u, OSScrewS33, "101"))).ToString() : OSScrewS3.Text;
+                inputs[3] = transcritical ? ModelRunner.ToSI(u, OSScrewS44, "0") : ModelRunner.ToSI(u, OSScrewS4, "1");
+                inputs[4] = ModelRunner.ToSI(u, OSScrewS5, "0");
+                inputs[5] = ModelRunner.ToSI(u, OSScrewS6, "8");
                 inputs[6] = (sb ? OSScrewSB7Name.Checked : NewForm.GlobalScrewType == "SPTScrew" ? transcritical : OSScrewS7Name.Checked) ? "Y" : "N";
-                inputs[7] = ToSI(OSScrewS8, "8");
-                inputs[8] = ToSI(OSScrewS9, "8");
-                inputs[9] = ToSI(OSScrewS10, "0");
-                inputs[10] = ToSI(OSScrewS11, "1");
-                inputs[11] = ToSI(OSScrewS12, "0");
+                inputs[7] = ModelRunner.ToSI(u, OSScrewS8, "8");
+                inputs[8] = ModelRunner.ToSI(u, OSScrewS9, "8");
+                inputs[9] = ModelRunner.ToSI(u, OSScrewS10, "0");
+                inputs[10] = ModelRunner.ToSI(u, OSScrewS11, "1");
+                inputs[11] = ModelRunner.ToSI(u, OSScrewS12, "0");
                 inputs[12] = OSScrewS13.Text;
-                inputs[13] = ToSI(sb ? OSScrewSBS14 : OSScrewS14, "8");
-                inputs[14] = ToSI(sb ? OSScrewSBS15 : OSScrewS15, "8");
-                inputs[15] = sw5lModel == 1 ? ToSI(OSScrewS16, "0") : "0";
+                inputs[13] = ModelRunner.ToSI(u, sb ? OSScrewSBS14 : OSScrewS14, "8");
+                inputs[14] = ModelRunner.ToSI(u, sb ? OSScrewSBS15 : OSScrewS15, "8");
+                inputs[15] = sw5lModel == 1 ? ModelRunner.ToSI(u, OSScrewS16, "0") : "0";
                 inputs[16] = sw5lModel == 1 ? "Y" : "N";
                 inputs[17] = comOSScrewS18.Text;
                 inputs[18] = comOSScrewS19.Text;
@@ -46,39 +45,13 @@ namespace ValdeVel.Forms
                 return;
             }
             dynamic model = objModel;
-            OSScrewJ1.Text = ShowUnit("2", model.J1);
-            OSScrewJ3.Text = ShowUnit("101", model.J3);
-            OSScrewJ4.Text = ShowUnit("101", model.J4);
-            OSScrewJ5.Text = ShowUnit("2", model.J5);
-            OSScrewJ6.Text = ShowUnit("5", model.J6);
+            OSScrewJ1.Text = ModelRunner.Show(u, "2", model.J1);
+            OSScrewJ3.Text = ModelRunner.Show(u, "101", model.J3);
+            OSScrewJ4.Text = ModelRunner.Show(u, "101", model.J4);
+            OSScrewJ5.Text = ModelRunner.Show(u, "2", model.J5);
+            OSScrewJ6.Text = ModelRunner.Show(u, "5", model.J6);
             OSScrewJ7.Text = Math.Round((double)model.J7, 2).ToString();
             rtbAlarm.Text = model.strTipsChinese;
-        }
-
-        /// <summary>
-        /// 空框（隐藏、未填）按 0；英制时换成公制
-        /// </summary>
-        private string ToSI(TextEdit box, string unitCode)
-        {
-            if (box.Text.Trim().Length == 0)
-            {
-                return "0";
-            }
-            double value = double.Parse(box.Text);
-            if (NewForm.iUnitOption == 1)
-            {
-                value = GlobalConst.translateUnitOption(1, unitCode, value);
-            }
-            return value.ToString();
-        }
-
-        private string ShowUnit(string unitCode, double value)
-        {
-            if (NewForm.iUnitOption == 1)
-            {
-                value = GlobalConst.translateUnitOption(0, unitCode, value);
-            }
-            return Math.Round(value, 2).ToString();
         }
     }
 }

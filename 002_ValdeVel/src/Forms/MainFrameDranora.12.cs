@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using ValdeVel.Common;
 
 namespace ValdeVel.Forms
 {
@@ -47,7 +45,8 @@ namespace ValdeVel.Forms
             {
                 inputs[0] = name;
                 dynamic model = ModelRunner.Compute(GlobalScrewType, inputs);
-                dt.Rows.Add(name, ShowUnit("5", model.J6), ShowUnit("2", model.J5), ShowUnit("2", model.J1), Math.Round((double)model.J7, 2).ToString());
+                dt.Rows.Add(name, ModelRunner.Show(iUnitOption, "5", model.J6), ModelRunner.Show(iUnitOption, "2", model.J5),
+                    ModelRunner.Show(iUnitOption, "2", model.J1), Math.Round((double)model.J7, 2).ToString());
                 if (name == proname)
                 {
                     objModel = model;
@@ -74,54 +73,29 @@ namespace ValdeVel.Forms
         {
             bool transcritical = GlobalScrewType == "SPTScrew" && sptModel == 1;
             bool sb = GlobalScrewType == "SBcrew";
+            int u = iUnitOption;
             string[] values = new string[20];
             values[0] = proname;
             values[1] = OSScrewS2.Text;
-            values[2] = transcritical ? Math.Round(double.Parse(ToSI(OSScrewS33, "101"))).ToString() : comOSScrewS3_1.Text.Replace("%", "");
-            values[3] = transcritical ? ToSI(OSScrewS44, "0") : ToSI(OSScrewS4, "1");
-            values[4] = ToSI(OSScrewS5, "0");
-            values[5] = ToSI(OSScrewS6, "8");
+            values[2] = transcritical ? Math.Round(double.Parse(ModelRunner.ToSI(u, OSScrewS33, "101"))).ToString() : comOSScrewS3_1.Text.Replace("%", "");
+            values[3] = transcritical ? ModelRunner.ToSI(u, OSScrewS44, "0") : ModelRunner.ToSI(u, OSScrewS4, "1");
+            values[4] = ModelRunner.ToSI(u, OSScrewS5, "0");
+            values[5] = ModelRunner.ToSI(u, OSScrewS6, "8");
             values[6] = (sb ? OSScrewSB7Name.Checked : GlobalScrewType == "SPTScrew" ? transcritical : OSScrewS7Name.Checked) ? "Y" : "N";
-            values[7] = ToSI(OSScrewS8, "8");
-            values[8] = ToSI(OSScrewS9, "8");
-            values[9] = ToSI(OSScrewS10, "0");
-            values[10] = ToSI(OSScrewS11, "1");
-            values[11] = ToSI(OSScrewS12, "0");
+            values[7] = ModelRunner.ToSI(u, OSScrewS8, "8");
+            values[8] = ModelRunner.ToSI(u, OSScrewS9, "8");
+            values[9] = ModelRunner.ToSI(u, OSScrewS10, "0");
+            values[10] = ModelRunner.ToSI(u, OSScrewS11, "1");
+            values[11] = ModelRunner.ToSI(u, OSScrewS12, "0");
             values[12] = S13ChangeName(OSScrewS13.Text);
-            values[13] = ToSI(sb ? OSScrewSBS14 : OSScrewS14, "8");
-            values[14] = ToSI(sb ? OSScrewSBS15 : OSScrewS15, "8");
-            values[15] = sw5lModel == 1 ? ToSI(OSScrewS16, "0") : "0";
+            values[13] = ModelRunner.ToSI(u, sb ? OSScrewSBS14 : OSScrewS14, "8");
+            values[14] = ModelRunner.ToSI(u, sb ? OSScrewSBS15 : OSScrewS15, "8");
+            values[15] = sw5lModel == 1 ? ModelRunner.ToSI(u, OSScrewS16, "0") : "0";
             values[16] = sw5lModel == 1 ? "Y" : "N";
             values[17] = comOSScrewS18.Text;
             values[18] = comOSScrewS19.Text;
             values[19] = refModel.ToString();
             return values;
-        }
-
-        /// <summary>
-        /// An empty (hidden, never filled) box counts as 0.
-        /// </summary>
-        private string ToSI(TextEdit box, string unitCode)
-        {
-            if (box.Text.Trim().Length == 0)
-            {
-                return "0";
-            }
-            double value = double.Parse(box.Text);
-            if (iUnitOption == 1)
-            {
-                value = GlobalConst.translateUnitOption(1, unitCode, value);
-            }
-            return value.ToString();
-        }
-
-        private string ShowUnit(string unitCode, double value)
-        {
-            if (iUnitOption == 1)
-            {
-                value = GlobalConst.translateUnitOption(0, unitCode, value);
-            }
-            return Math.Round(value, 2).ToString();
         }
 
         /// <summary>
@@ -150,7 +124,7 @@ namespace ValdeVel.Forms
             panel18.Visible = OSScrewSB20Name.Checked;
             if (OSScrewSB20Name.Checked)
             {
-                OSScrewS21.Text = ShowUnit("0", double.Parse(ToSI(OSScrewS10, "0")) + 5.00);
+                OSScrewS21.Text = ModelRunner.Show(iUnitOption, "0", double.Parse(ModelRunner.ToSI(iUnitOption, OSScrewS10, "0")) + 5.00);
             }
         }
 
@@ -200,47 +174,36 @@ namespace ValdeVel.Forms
             OSScrewS44.Visible = !subcritical;
             OSScrewS44Name.Visible = !subcritical;
             OSScrewS44Unit.Visible = !subcritical;
-            OSScrewS10.Text = ShowUnit("0", subcritical ? -10 : 0);
+            OSScrewS10.Text = ModelRunner.Show(iUnitOption, "0", subcritical ? -10 : 0);
             if (subcritical)
             {
-                OSScrewS5.Text = ShowUnit("0", 20);
+                OSScrewS5.Text = ModelRunner.Show(iUnitOption, "0", 20);
             }
             else
             {
-                OSScrewS33.Text = ShowUnit("101", 90);
-                OSScrewS44.Text = ShowUnit("0", 40);
+                OSScrewS33.Text = ModelRunner.Show(iUnitOption, "101", 90);
+                OSScrewS44.Text = ModelRunner.Show(iUnitOption, "0", 40);
             }
         }
 
         private void OSScrewS5_KeyPress(object sender, KeyPressEventArgs e)
         {
-            isNumKey(e);
+            keypressDouble(sender, e);
         }
 
         private void OSScrewS6_KeyPress(object sender, KeyPressEventArgs e)
         {
-            isNumKey(e);
+            keypressDouble(sender, e);
         }
 
         private void OSScrewS8_KeyPress(object sender, KeyPressEventArgs e)
         {
-            isNumKey(e);
+            keypressDouble(sender, e);
         }
 
         private void OSScrewS10_KeyPress(object sender, KeyPressEventArgs e)
         {
-            isNumKey(e);
-        }
-
-        /// <summary>
-        /// Digits, '.', '-', Enter and Backspace pass; any other key is swallowed.
-        /// </summary>
-        private void isNumKey(KeyPressEventArgs e)
-        {
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != '.' && e.KeyChar != '-' && e.KeyChar != '\r' && e.KeyChar != '\b')
-            {
-                e.Handled = true;
-            }
+            keypressDouble(sender, e);
         }
 
         /// <summary>

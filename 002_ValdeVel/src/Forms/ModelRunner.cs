@@ -1,4 +1,5 @@
 using System;
+using DevExpress.XtraEditors;
 using ValdeVel.Common;
 
 namespace ValdeVel.Forms
@@ -44,6 +45,37 @@ namespace ValdeVel.Forms
             model.S20 = Int32.Parse(inputs[19]);
             model.getAllOutIndexs(FileOperate.getCurPath());
             return model;
+        }
+
+        /// <summary>
+        /// A box's value in SI (converted from IP when unitOption is 1); an empty (hidden, never
+        /// filled) box counts as 0.
+        /// </summary>
+        internal static string ToSI(int unitOption, TextEdit box, string unitCode)
+        {
+            if (box.Text.Trim().Length == 0)
+            {
+                return "0";
+            }
+            double value = double.Parse(box.Text);
+            if (unitOption == 1)
+            {
+                value = GlobalConst.translateUnitOption(1, unitCode, value);
+            }
+            return value.ToString();
+        }
+
+        /// <summary>
+        /// A value (a number or its text) in unit option unitOption (SI when 0; not converted
+        /// without a unit code), rounded to 2 decimals; text that is no number is shown as it is.
+        /// </summary>
+        internal static string Show(int unitOption, string unitCode, object value)
+        {
+            double d;
+            if (value is double) d = (double)value;
+            else if (!double.TryParse(value.ToString(), out d)) return value.ToString();
+            if (unitOption == 1 && unitCode != "") d = GlobalConst.translateUnitOption(0, unitCode, d);
+            return Math.Round(d, 2).ToString();
         }
     }
 }

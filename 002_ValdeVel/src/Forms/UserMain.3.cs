@@ -25,19 +25,18 @@ namespace ValdeVel.Forms
             dtoutput.Columns.Add("val2");
             dtoutput.Columns.Add("val3");
             dtoutput.Columns.Add("val4");
-            object m = FlowNO.objModel;
-            if (m != null && !string.IsNullOrEmpty(MainFrameDranora.Proname))
+            if (MainFrameDranora.objModel != null && !string.IsNullOrEmpty(MainFrameDranora.Proname))
             {
                 int u = MainFrameDranora.iUnitOption;
                 dtoutput.Rows.Add("S1", IniFileReader.Reader("output_Proname", "压缩机型号：").TrimEnd('：', ':'), "", MainFrameDranora.Proname);
-                dtoutput.Rows.Add("S13", IniFileReader.Reader("output_S13", "制冷剂：").TrimEnd('：', ':'), "", BatchRun.Read(m, "S13"));
+                dtoutput.Rows.Add("S13", IniFileReader.Reader("output_S13", "制冷剂：").TrimEnd('：', ':'), "", GetObjPro("S13"));
                 string[,] outs = { { "J5", "ResultQE", "制冷量", "2" }, { "J1", "ResultInputP", "输入功率", "2" }, { "J7", "ResultCop", "COP", "" },
                                    { "J6", "ResultS6", "制冷剂质量流量", "5" }, { "J4", "output_J4", "蒸发压力", "101" }, { "J3", "output_J3", "冷凝压力", "101" } };
                 for (int i = 0; i < outs.GetLength(0); i++)
                 {
-                    string v = BatchRun.Read(m, outs[i, 0]);
+                    string v = GetObjPro(outs[i, 0]);
                     if (v == "") continue;
-                    dtoutput.Rows.Add(outs[i, 0], IniFileReader.Reader(outs[i, 1], outs[i, 2]).TrimEnd('：', ':'), GlobalConst.getUnitOption(u, outs[i, 3]), BatchRun.Show(u, outs[i, 3], v));
+                    dtoutput.Rows.Add(outs[i, 0], IniFileReader.Reader(outs[i, 1], outs[i, 2]).TrimEnd('：', ':'), GlobalConst.getUnitOption(u, outs[i, 3]), ModelRunner.Show(u, outs[i, 3], v));
                 }
             }
             gridOutPut.DataSource = dtoutput;

@@ -265,7 +265,7 @@ namespace ValdeVel.Forms
         /// Reads a property of objModel by name through reflection. An unknown name or a null value
         /// yields "" instead of throwing.
         /// </summary>
-        private string GetObjPro(string name)
+        internal static string GetObjPro(string name)
         {
             string ss = "";
             try
