@@ -26,8 +26,7 @@ namespace SyneMex.Common
         }
 
         /// <summary>
-        /// Any load failure is swallowed, leaving an empty document; subsequent
-        /// SelectSingleNode-based calls then return null and throw.
+        /// Any load failure is passed on to the caller with its original stack trace.
         /// </summary>
         public void xfrInit(String filePath)
         {
@@ -41,6 +40,7 @@ namespace SyneMex.Common
             }
             catch (Exception)
             {
+                throw;
             }
 
         }

@@ -63,8 +63,7 @@ namespace ValdeVel.Tests
             var r = Reader(Products);
             Assert.Equal("", r.getAttribute("/root/Products/SPScrew/Product", "SP-99", "img"));
             Assert.ThrowsAny<Exception>(() => r.getInnerText("/root/Missing"));
-            var broken = Reader("<root><unclosed></root>");
-            Assert.Empty(broken.getAttributes("/root/Products/SPScrew/Product", "name"));
+            Assert.Throws<System.Xml.XmlException>(() => Reader("<root><unclosed></root>"));
         }
 
         [Fact]
