@@ -19,14 +19,22 @@ namespace ValdeVel.Common
 
             ProcessStartInfo psi = new ProcessStartInfo();
             psi.FileName = strcsc;
-            psi.Arguments = string.Format("/out:\"{0}\" \"{1}\"", dllFilePath, csFilePath);
+            psi.Arguments = string.Format("/target:library /out:\"{0}\" \"{1}\"", dllFilePath, csFilePath);
             psi.UseShellExecute = false;
             psi.RedirectStandardOutput = true;
             psi.RedirectStandardError = true;
             psi.CreateNoWindow = true;
             using (Process process = Process.Start(psi))
             {
+                System.Text.StringBuilder error = new System.Text.StringBuilder();
+                process.ErrorDataReceived += (s, e) => { if (e.Data != null) error.AppendLine(e.Data); };
+                process.BeginErrorReadLine();
+                string output = process.StandardOutput.ReadToEnd();
                 process.WaitForExit();
+                if (process.ExitCode != 0)
+                {
+                    MessageBox.Show(output + error.ToString());
+                }
             }
         }
 
