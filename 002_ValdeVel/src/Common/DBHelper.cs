@@ -217,7 +217,7 @@ namespace ValdeVel.Common
 								empty3 = "";
 								text2 = text2.Replace("'", "\\'");
 								empty2 = empty2.Replace("'", "\\'");
-								if ((text2 == "argum2" && text != "SS5Crew") || (text2 == "argum3" && text == "SS5Crew"))
+								if ((text2 == "argum2" && text3 != "SS5Crew") || (text2 == "argum3" && text3 == "SS5Crew"))
 								{
 									if ("SW5L020,SW5L025,SW5L030,SW5L040,SW5L050,SPT42-11L,SPT42-11H,SPT42-14L,SPT42-14H,SPT42-18L,SPT42-18H,SPT42-22L,SPT42-22H,SPT42-26L,SPT42-26H,SPS42-29,SPS42-35,SPS42-41,SPS42-48".IndexOf(ename) > -1)
 									{
@@ -1288,7 +1288,7 @@ namespace ValdeVel.Common
 						dictionary = DBHelper.xmlReader.getnodeAttrList(string.Concat(new string[]
 						{
 							"/root/Products/",
-							text,
+							text.StartsWith("SS5") ? "SS5Crew" : text,
 							"/Product"
 						}), ename, "SupplyScope", empty2);
 						if (dictionary != null && dictionary.Keys.Count != 0)
@@ -1716,8 +1716,9 @@ namespace ValdeVel.Common
 				sql = "CREATE TABLE shoppingCart(rid INTEGER not null PRIMARY KEY AUTOINCREMENT,nodeid INTEGER,partid INTEGER not null,buynum INTEGER,remarks text)";
 				SQLLITEHelper.createTable(sQLiteConnection, sql);
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show(" dbfile=" + dbfile + "  error=" + ex.Message);
 			}
 		}
 
