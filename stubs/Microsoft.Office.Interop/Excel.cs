@@ -15,7 +15,6 @@ namespace Microsoft.Office.Interop.Excel
         Workbook ActiveWorkbook { get; }
         bool DisplayAlerts { get; set; }
         bool AlertBeforeOverwriting { get; set; }
-        void SaveWorkspace(object Filename);
         void Quit();
     }
 

@@ -53,13 +53,21 @@ namespace ValdeVel.Common
                 objApp.AlertBeforeOverwriting = false;
                 objBook.Save();
                 objApp.ActiveWorkbook.SaveAs(filePath, Type.Missing, Type.Missing,Type.Missing, Type.Missing, Type.Missing, Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                objApp.SaveWorkspace(filePath);
                 objApp.Quit();
                 objApp = null;
                 return true;
             }
             catch (Exception ex)
             {
+                System.Diagnostics.Debug.WriteLine(ex.ToString());
+                try
+                {
+                    objApp.DisplayAlerts = false;
+                    objApp.Quit();
+                }
+                catch (Exception)
+                {
+                }
                 return false;
             }
         }
