@@ -105,7 +105,7 @@ namespace ValdeVel.Forms
                     // Several commas and no dot become dots, e.g. "1,234,567" becomes "1.234.567".
                     result = sInput.Replace(",", ".");
                 }
-                else if (dotCount > 0)
+                else if (dotCount > 0 && commaCount == 0)
                 {
                     result = sInput.Replace(".", ",");
                 }
