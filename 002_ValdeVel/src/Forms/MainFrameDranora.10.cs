@@ -244,6 +244,10 @@ namespace ValdeVel.Forms
                 string sMediaName = GlobalConst.getMediaName(mediename);
                 var wendu = OSScrewS10.Text;
                 double tvap = System.Double.Parse(wendu);
+                if (iUnitOption == 1)
+                {
+                    tvap = ValdeVel.Common.GlobalConst.translateUnitOption(1, "0", tvap);
+                }
              
                 {
                     // The temperature is entered in °C and passed in kelvin. The result is
@@ -290,6 +294,10 @@ namespace ValdeVel.Forms
                 string sMediaName = GlobalConst.getMediaName(uMediaName);
                 var hasht = OSScrewS5.Text;
                 double tvap = System.Double.Parse(hasht);
+                if (iUnitOption == 1)
+                {
+                    tvap = ValdeVel.Common.GlobalConst.translateUnitOption(1, "0", tvap);
+                }
                 {
                     double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", tvap + 273.15);
                     double fYaliVap = (double)(dPress * 10);
