@@ -80,11 +80,15 @@ namespace ValdeVel.Forms
         }
         /// <summary>
         /// Invoke needs a window handle, and the handle belongs to the splash thread once
-        /// ShowDialog runs. If the handle does not exist yet, nothing is closed here and no
-        /// exception is thrown.
+        /// ShowDialog runs. While the splash thread is still running, this waits for the handle
+        /// to exist before closing.
         /// </summary>
         public void CloseLoadingHandle()
         {
+            while (frmLoadingPub != null && !frmLoadingPub.IsHandleCreated && threadPub != null && threadPub.IsAlive)
+            {
+                Thread.Sleep(10);
+            }
             if (frmLoadingPub != null && frmLoadingPub.IsHandleCreated)
             {
                 CloseFrm closeFrm = new CloseFrm(CloseLoading);
