@@ -36,7 +36,7 @@ namespace ValdeVel.Forms
 			xmlReader.xfInit(imgFilePath);
 			Dictionary<string,string> DictProName=xmlReader.getproname("/root/Products/"+seltype+"/Product","img");
 			
-			bool isSS5=this.cbeLevel3.Text.Trim().Substring(0,2)=="SS";//是否为SS5 C ss5 c
+			bool isSS5=this.cbeLevel3.Text.Trim().StartsWith("SS", StringComparison.Ordinal);//是否为SS5 C ss5 c
 			List<String> newList=new List<String>();
 			foreach(KeyValuePair<string,string> item in DictProName)
 			{
