@@ -263,7 +263,7 @@ namespace ValdeVel.Tests
         [Fact]
         public void SelectByCapacityRecommendsTheFirstModelReaching95Percent()
         {
-            string text = null, none = null, recommended = null;
+            string text = null, none = null, empty = null, recommended = null;
             List<string> models = null, capacities = null;
             Run(mf =>
             {
@@ -278,11 +278,15 @@ namespace ValdeVel.Tests
                 capacity.Text = "100000";
                 Calculate(mf);
                 none = ((UserMain)Field(mf, "um")).rtbAlarm.Text;
+                capacity.Text = "";
+                Calculate(mf);
+                empty = ((UserMain)Field(mf, "um")).rtbAlarm.Text;
             });
             string expected = models[capacities.FindIndex(c => double.Parse(c) >= 95)];
             Assert.EndsWith(expected, text);
             Assert.Equal(expected, recommended);
             Assert.Contains("No matching model", none);
+            Assert.Contains("No matching model", empty);
         }
 
         [Fact]

@@ -40,9 +40,13 @@ namespace ValdeVel.Forms
             if (this.rbCoolingCapacity.Checked)
             {
                 this.um.rtbAlarm.Text = "";
-                // double.Parse uses the current culture, so the decimal separator must match the
-                // Windows regional settings.
-                double requiredCapacity = double.Parse(((Control)this.ProTypeVal).Text);
+                // double.TryParse uses the current culture, so the decimal separator must match the
+                // Windows regional settings. Text that does not parse takes the no-match path.
+                double requiredCapacity;
+                if (!double.TryParse(((Control)this.ProTypeVal).Text, out requiredCapacity))
+                {
+                    requiredCapacity = double.PositiveInfinity;
+                }
                 // Five percent tolerance: a required 100 accepts any row rated 95 or more.
                 double minCapacity = requiredCapacity * 0.95;
                 // 3 means nothing matched and 2 means a capacity cell did not parse. Both take the
