@@ -418,7 +418,7 @@ namespace ValdeVel.Forms
                 }
                 if (MainFrameDranora.GlobalScrewType == "C134SLcrew")
                 {
-                    devicesInfo[i - 2] = "134-S-";
+                    devicesInfo[i - 2] = "134-S(L)-";
                 }
                 if (MainFrameDranora.GlobalScrewType == "C134SLExcrew")
                 {
