@@ -425,7 +425,14 @@ namespace ValdeVel.Forms
                             object SaveChanges = System.Reflection.Missing.Value;
                             object OriginalFormat = System.Reflection.Missing.Value;
                             object RouteDocument = System.Reflection.Missing.Value;
-                            newDoc.Close(ref SaveChanges, ref OriginalFormat, ref RouteDocument);
+                            try
+                            {
+                                newDoc.Close(ref SaveChanges, ref OriginalFormat, ref RouteDocument);
+                            }
+                            finally
+                            {
+                                wordApp.Quit(ref SaveChanges, ref OriginalFormat, ref RouteDocument);
+                            }
                         }
                         System.Diagnostics.Process.Start(pdfFilePath);
                         #endregion
