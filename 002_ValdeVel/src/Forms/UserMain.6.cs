@@ -26,7 +26,10 @@ namespace ValdeVel.Forms
             // null or empty filter matches every non-null val2.
             dv.RowFilter = "val2 LIKE '%" + (filter ?? string.Empty).Replace("'", "''") + "%'";
 
-            DataRow dr = dv.ToTable().Rows[0];
+            DataTable dtFound = dv.ToTable();
+            if (dtFound.Rows.Count == 0)
+                return 0;
+            DataRow dr = dtFound.Rows[0];
 
             // Returns the third column of the first matching row.
             return Convert.ToDouble(dr[2].ToString());
@@ -513,6 +516,11 @@ namespace ValdeVel.Forms
                 {
                     // Going left from the first photo wraps to the last one.
                     imgindex = imgliststr.Count - 1;
+                    if (imgindex < 0)
+                    {
+                        imgindex = 0;
+                        return;
+                    }
 
                     if (!dicImgs.ContainsKey(imgindex))
                     {
