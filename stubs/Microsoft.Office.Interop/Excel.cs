@@ -69,7 +69,7 @@ namespace Microsoft.Office.Interop.Excel
         object ColumnWidth { get; set; }
     }
 
-    public enum XlFileFormat { xlExcel4Workbook = 35 }
+    public enum XlFileFormat { xlOpenXMLWorkbook = 51, xlOpenXMLWorkbookMacroEnabled = 52 }
 
     public enum XlFixedFormatQuality { xlQualityStandard = 0 }
 

@@ -279,6 +279,7 @@ namespace ValdeVel.Forms
             Microsoft.Office.Interop.Excel.Workbooks excelWorkbookCollection = null;
             Microsoft.Office.Interop.Excel.Workbook excelWorkbook = null;
             string lstrPlaceHolder = string.Empty;
+            bool lbClosed = false;
             object missing = System.Reflection.Missing.Value;
 
             try
@@ -297,7 +298,7 @@ namespace ValdeVel.Forms
                                                 ".xls",
                                                 excelWorkbook.HasVBProject ? 'm' : 'x');
                 excelWorkbook.SaveAs(lstrPlaceHolder,
-                                     Microsoft.Office.Interop.Excel.XlFileFormat.xlExcel4Workbook,
+                                     excelWorkbook.HasVBProject ? Microsoft.Office.Interop.Excel.XlFileFormat.xlOpenXMLWorkbookMacroEnabled : Microsoft.Office.Interop.Excel.XlFileFormat.xlOpenXMLWorkbook,
                                      Type.Missing,
                                      Type.Missing,
                                      Type.Missing,
@@ -322,6 +323,7 @@ namespace ValdeVel.Forms
 
                 excelWorkbookCollection.Close();
                 excelApplication.Quit();
+                lbClosed = true;
             }
             catch (Exception ex)
             {
@@ -331,21 +333,21 @@ namespace ValdeVel.Forms
             {
                 if (excelWorkbook != null)
                 {
-                    excelWorkbook.Close(Type.Missing, Type.Missing, Type.Missing);
+                    if (!lbClosed) excelWorkbook.Close(Type.Missing, Type.Missing, Type.Missing);
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(excelWorkbook);
                     excelWorkbook = null;
                 }
 
                 if (excelWorkbookCollection != null)
                 {
-                    excelWorkbookCollection.Close();
+                    if (!lbClosed) excelWorkbookCollection.Close();
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(excelWorkbookCollection);
                     excelWorkbookCollection = null;
 
                 }
                 if (excelApplication != null)
                 {
-                    excelApplication.Quit();
+                    if (!lbClosed) excelApplication.Quit();
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApplication);
                     excelApplication = null;
                 }
@@ -366,9 +368,10 @@ namespace ValdeVel.Forms
         /// </summary> 
         public void exportDoc20200427(string flag)
         {
+            Microsoft.Office.Interop.Word.Application WordApp1 = null;
             try
             {
-                Microsoft.Office.Interop.Word.Application WordApp1 = (Microsoft.Office.Interop.Word.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("000209FF-0000-0000-C000-000000000046")));
+                WordApp1 = (Microsoft.Office.Interop.Word.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("000209FF-0000-0000-C000-000000000046")));
                 object miss = System.Reflection.Missing.Value;
                 object missInt = System.Reflection.Missing.Value;
                 object missString = System.Reflection.Missing.Value;
@@ -532,7 +535,24 @@ namespace ValdeVel.Forms
                     }
                 }
             }
-            catch (Exception ex) { MessageBox.Show(ex.Message); };
+            catch (Exception ex)
+            {
+                QuitWord(WordApp1);
+                MessageBox.Show(ex.Message);
+            };
+        }
+
+        /// <summary>
+        /// Quits, without saving, the Word instance an export's error path would leave running.
+        /// </summary>
+        private static void QuitWord(Microsoft.Office.Interop.Word.Application app)
+        {
+            if (app != null)
+            {
+                object saveChanges = Microsoft.Office.Interop.Word.WdSaveOptions.wdDoNotSaveChanges;
+                object missQuit = Type.Missing;
+                try { app.Quit(ref saveChanges, ref missQuit, ref missQuit); } catch { }
+            }
         }
 
         /// <summary>
