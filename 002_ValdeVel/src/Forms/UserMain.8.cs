@@ -68,8 +68,8 @@ namespace ValdeVel.Forms
                     CC++;
                 }
                 var shell = (Excel.Range)workSheet.Cells[1, 1];
-                // The target is rows 1..3, columns 1..10, i.e. A1:J3.
-                var currentRange = (Excel.Range)workSheet.Cells[xxsx.GetLength(0), 10];
+                // The target is rows 1..3, columns 1..11, i.e. A1:K3.
+                var currentRange = (Excel.Range)workSheet.Cells[xxsx.GetLength(0), xxsx.GetLength(1)];
                 var range = workSheet.Range[shell, currentRange];
                 range.Value2 = xxsx;
                 for (int col = 2; col < 11; col++)
