@@ -191,6 +191,7 @@ namespace ValdeVel.Forms
 
         public void btnShowWord_Click(object sender, EventArgs e)
         {
+            Microsoft.Office.Interop.Word.Application app = null;
             try
             {
                 if (strShowContent == null)
@@ -199,7 +200,7 @@ namespace ValdeVel.Forms
                 }
 
                 //new word App
-                Microsoft.Office.Interop.Word.Application app = (Microsoft.Office.Interop.Word.Application)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(new Guid("000209FF-0000-0000-C000-000000000046")));
+                app = (Microsoft.Office.Interop.Word.Application)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(new Guid("000209FF-0000-0000-C000-000000000046")));
 
                 //new document
                 Microsoft.Office.Interop.Word.Document wBook = app.Documents.Add(Missing.Value, Missing.Value, Missing.Value, Missing.Value);
@@ -273,6 +274,7 @@ namespace ValdeVel.Forms
             }
             catch (System.Exception ex)
             {
+                QuitWord(app);
             }
         }
 

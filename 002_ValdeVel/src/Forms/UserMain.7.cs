@@ -562,13 +562,14 @@ namespace ValdeVel.Forms
         /// </summary>
         private void simpleButton4_Click(object sender, EventArgs e)
         {
+            Microsoft.Office.Interop.Word.Application WordApp1 = null;
             try
             {
                 string mydocpath = Environment.GetEnvironmentVariable("TEMP");
                 DirectoryInfo dir = new DirectoryInfo(mydocpath);
                 string pathss = dir.FullName + "/wxtz.jpg";
                 pictureBox3.Image.Save(pathss);
-                Microsoft.Office.Interop.Word.Application WordApp1 = (Microsoft.Office.Interop.Word.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("000209FF-0000-0000-C000-000000000046")));
+                WordApp1 = (Microsoft.Office.Interop.Word.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("000209FF-0000-0000-C000-000000000046")));
                 object miss = System.Reflection.Missing.Value;
                 object missInt = System.Reflection.Missing.Value;
                 object missString = System.Reflection.Missing.Value;
@@ -611,7 +612,11 @@ namespace ValdeVel.Forms
                     System.Diagnostics.Process.Start(spath);
                 }
             }
-            catch (Exception ex) { MessageBox.Show(ex.Message); }
+            catch (Exception ex)
+            {
+                QuitWord(WordApp1);
+                MessageBox.Show(ex.Message);
+            }
         }
 
         #endregion
