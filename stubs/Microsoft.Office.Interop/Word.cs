@@ -21,7 +21,7 @@ namespace Microsoft.Office.Interop.Word
     {
     }
 
-    // A COM interface, so that callers may leave out "ref" as UserMain.2.cs does.
+    // A COM interface, so that callers may leave out "ref" as UserMain.Outputs.cs does.
     [ComImport, Guid("0002096C-0000-0000-C000-000000000046")]
     public interface Documents
     {
