@@ -95,7 +95,7 @@ namespace Aspose.Cells
                 columns = Math.Max(columns, p.Column + 1);
             }
             float[] widths = Enumerable.Range(0, columns).Select(c => Pixels(cells.ColumnWidths, c, 64) * 0.75f).ToArray();
-            // The font the program's own PDF report loads (see 001_SyneMexCommon/src/pdfFileWriter.cs).
+            // The font the program's own PDF report loads (see SyneMexCommon/src/pdfFileWriter.cs).
             BaseFont baseFont = BaseFont.CreateFont("c:\\Windows\\fonts\\SIMSUN.TTC,1", BaseFont.IDENTITY_H, false);
             var table = new PdfPTable(columns) { TotalWidth = widths.Sum(), LockedWidth = true, HorizontalAlignment = Element.ALIGN_LEFT };
             table.SetWidths(widths);

@@ -12,7 +12,7 @@ namespace ValdeVel.Tests
 {
     /// <summary>
     /// DBHelper's copy of the product data into MariaDB (GlobalConst.Conn_NewAPP_test). Needs the
-    /// server set up by 002_ValdeVel/resources/privezanew-setup.sh (.ci/run runs it). The tests
+    /// server set up by ValdeVel/resources/privezanew-setup.sh (.ci/run runs it). The tests
     /// put a small resources/ProductsConfig.xml in the startup folder, where DBHelper reads it,
     /// and list its product in srm_device; both are put back afterwards.
     /// </summary>
