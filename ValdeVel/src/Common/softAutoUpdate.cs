@@ -570,11 +570,11 @@ namespace ValdeVel.Common
                 System.IO.Stream st = myrp.GetResponseStream(); System.IO.Stream so = new System.IO.FileStream(filename, System.IO.FileMode.Create);
                 long totalDownloadedByte = 0;
                 byte[] by = new byte[1024];
-                int osize = st.Read(by, 0, (int)by.Length);
+                int osize = st.Read(by, 0, by.Length);
                 while (osize > 0) { totalDownloadedByte = osize + totalDownloadedByte;
                     System.Windows.Forms.Application.DoEvents();
                     so.Write(by, 0, osize);
-                    osize = st.Read(by, 0, (int)by.Length); percent = (float)totalDownloadedByte / (float)totalBytes * 100; Splash.Status = "下载进度" + percent.ToString() + "%（" + totalDownloadedByte + "/" + totalBytes + ")";
+                    osize = st.Read(by, 0, by.Length); percent = (float)totalDownloadedByte / (float)totalBytes * 100; Splash.Status = "下载进度" + percent.ToString() + "%（" + totalDownloadedByte + "/" + totalBytes + ")";
                     Splash.PROGRESSBARVALUE = ((int)percent);
                 } so.Close();
                 st.Close();

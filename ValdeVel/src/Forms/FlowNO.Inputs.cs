@@ -165,7 +165,7 @@ namespace ValdeVel.Forms
             // The items come from the INI entry named after the control, with the comma list as
             // the default. Entry order matters, because index 0 selects the subcritical layout in
             // OSScrewS20_SelectedIndexChanged.
-            combstring = IniFileReader.Reader(((Control)OSScrewS20).Name, "亚临界,超临界");
+            combstring = IniFileReader.Reader(OSScrewS20.Name, "亚临界,超临界");
 
             string[] allrefri;
 
@@ -194,7 +194,7 @@ namespace ValdeVel.Forms
 
             string combstring = "";
 
-            combstring = IniFileReader.Reader(((Control)OSScrewS161).Name, "自动,温度");
+            combstring = IniFileReader.Reader(OSScrewS161.Name, "自动,温度");
 
             string[] allrefri;
 
@@ -766,7 +766,7 @@ namespace ValdeVel.Forms
 
             string combstring = "";
 
-            combstring = IniFileReader.Reader(((Control)OSScrewS201).Name, "露点温度,平均温度");
+            combstring = IniFileReader.Reader(OSScrewS201.Name, "露点温度,平均温度");
 
             string[] allrefri;
 

@@ -18,7 +18,7 @@ namespace ValdeVel.Forms
             this.RowState = "0";
             // In capacity mode Proname is later overwritten with the recommended model, while
             // oldProname keeps the model chosen in the combo.
-            MainFrameDranora.Proname = ((Control)this.cbeProTypeSelect).Text;
+            MainFrameDranora.Proname = this.cbeProTypeSelect.Text;
             MainFrameDranora.oldProname = MainFrameDranora.Proname;
             if (this.ckbShowResult.Checked)
             {
@@ -43,7 +43,7 @@ namespace ValdeVel.Forms
                 // double.TryParse uses the current culture, so the decimal separator must match the
                 // Windows regional settings. Text that does not parse takes the no-match path.
                 double requiredCapacity;
-                if (!double.TryParse(((Control)this.ProTypeVal).Text, out requiredCapacity))
+                if (!double.TryParse(this.ProTypeVal.Text, out requiredCapacity))
                 {
                     requiredCapacity = double.PositiveInfinity;
                 }
@@ -264,109 +264,109 @@ namespace ValdeVel.Forms
             // "SW3Lcrew" must match the stored series names.
             if (MainFrameDranora.GlobalScrewType == "SW5LCrew" || MainFrameDranora.GlobalScrewType == "SRCScrew" || MainFrameDranora.GlobalScrewType == "SRCGScrew" || MainFrameDranora.GlobalScrewType == "SRCSHcrew" || MainFrameDranora.GlobalScrewType == "SRCSZHcrew" || MainFrameDranora.GlobalScrewType == "SRCSZLcrew" || MainFrameDranora.GlobalScrewType == "SRCSExcrew" || MainFrameDranora.GlobalScrewType == "SRCSWcrew" || MainFrameDranora.GlobalScrewType == "SRCSWExcrew" || MainFrameDranora.GlobalScrewType == "C134Screw" || MainFrameDranora.GlobalScrewType == "C134SExcrew" || MainFrameDranora.GlobalScrewType == "C134SLcrew" || MainFrameDranora.GlobalScrewType == "C134SLExcrew" || MainFrameDranora.GlobalScrewType == "C134SRcrew" || MainFrameDranora.GlobalScrewType == "C134SRExcrew" || MainFrameDranora.GlobalScrewType == "C134SWcrew" || MainFrameDranora.GlobalScrewType == "C134SWExcrew" || MainFrameDranora.GlobalScrewType == "SW3Lcrew" || MainFrameDranora.GlobalScrewType == "SW3Hcrew" || MainFrameDranora.GlobalScrewType == "SS5Crew")
             {
-                ((Control)this.OSScrewS20).Enabled = false;
+                this.OSScrewS20.Enabled = false;
                 this.OSScrewS20.SelectedIndex = 0;
-                ((Control)this.OSScrewS201).Enabled = false;
+                this.OSScrewS201.Enabled = false;
                 this.OSScrewS201.SelectedIndex = 0;
-                ((Control)this.OSScrewS161).Enabled = true;
+                this.OSScrewS161.Enabled = true;
                 this.OSScrewS161.SelectedIndex = 0;
-                ((Control)this.OSScrewS7Name).Enabled = true;
-                ((Control)this.OSScrewS7Name).Visible = true;
+                this.OSScrewS7Name.Enabled = true;
+                this.OSScrewS7Name.Visible = true;
                 this.OSScrewS7Name.Checked = false;
-                ((Control)this.OSScrewSB7Name).Visible = false;
+                this.OSScrewSB7Name.Visible = false;
                 this.OSScrewSB7Name.Checked = false;
-                ((Control)this.OSScrewSB20Name).Visible = false;
+                this.OSScrewSB20Name.Visible = false;
                 this.OSScrewSB20Name.Checked = false;
             }
             else if (MainFrameDranora.GlobalScrewType == "SPcrew")
             {
-                ((Control)this.OSScrewS20).Enabled = false;
+                this.OSScrewS20.Enabled = false;
                 this.OSScrewS20.SelectedIndex = 0;
-                ((Control)this.OSScrewS201).Enabled = false;
+                this.OSScrewS201.Enabled = false;
                 this.OSScrewS201.SelectedIndex = 0;
                 // For these series every option combo is disabled after its reset.
                 this.OSScrewS161.SelectedIndex = 0;
-                ((Control)this.OSScrewS161).Enabled = false;
-                ((Control)this.OSScrewS7Name).Enabled = false;
-                ((Control)this.OSScrewS7Name).Visible = true;
+                this.OSScrewS161.Enabled = false;
+                this.OSScrewS7Name.Enabled = false;
+                this.OSScrewS7Name.Visible = true;
                 this.OSScrewS7Name.Checked = false;
-                ((Control)this.OSScrewSB7Name).Visible = false;
+                this.OSScrewSB7Name.Visible = false;
                 this.OSScrewSB7Name.Checked = false;
-                ((Control)this.OSScrewSB20Name).Visible = false;
+                this.OSScrewSB20Name.Visible = false;
                 this.OSScrewSB20Name.Checked = false;
             }
             else if (MainFrameDranora.GlobalScrewType == "SPScrew" || MainFrameDranora.GlobalScrewType == "SPMcrew")
             {
-                ((Control)this.OSScrewS20).Enabled = false;
+                this.OSScrewS20.Enabled = false;
                 this.OSScrewS20.SelectedIndex = 0;
-                ((Control)this.OSScrewS201).Enabled = false;
+                this.OSScrewS201.Enabled = false;
                 this.OSScrewS201.SelectedIndex = 0;
                 this.OSScrewS161.SelectedIndex = 0;
-                ((Control)this.OSScrewS161).Enabled = false;
-                ((Control)this.OSScrewS7Name).Enabled = false;
-                ((Control)this.OSScrewS7Name).Visible = true;
+                this.OSScrewS161.Enabled = false;
+                this.OSScrewS7Name.Enabled = false;
+                this.OSScrewS7Name.Visible = true;
                 this.OSScrewS7Name.Checked = false;
-                ((Control)this.OSScrewSB7Name).Visible = false;
+                this.OSScrewSB7Name.Visible = false;
                 this.OSScrewSB7Name.Checked = false;
-                ((Control)this.OSScrewSB20Name).Visible = false;
+                this.OSScrewSB20Name.Visible = false;
                 this.OSScrewSB20Name.Checked = false;
             }
             else if (MainFrameDranora.GlobalScrewType == "SBcrew")
             {
-                ((Control)this.OSScrewS20).Enabled = false;
+                this.OSScrewS20.Enabled = false;
                 this.OSScrewS20.SelectedIndex = 0;
-                ((Control)this.OSScrewS201).Enabled = false;
+                this.OSScrewS201.Enabled = false;
                 this.OSScrewS201.SelectedIndex = 0;
                 this.OSScrewS161.SelectedIndex = 0;
-                ((Control)this.OSScrewS161).Enabled = false;
-                ((Control)this.OSScrewS7Name).Enabled = false;
-                ((Control)this.OSScrewS7Name).Visible = false;
+                this.OSScrewS161.Enabled = false;
+                this.OSScrewS7Name.Enabled = false;
+                this.OSScrewS7Name.Visible = false;
                 this.OSScrewS7Name.Checked = false;
-                ((Control)this.OSScrewSB7Name).Visible = true;
+                this.OSScrewSB7Name.Visible = true;
                 this.OSScrewSB7Name.Checked = false;
-                ((Control)this.OSScrewSB20Name).Visible = false;
+                this.OSScrewSB20Name.Visible = false;
                 this.OSScrewSB20Name.Checked = false;
             }
             else if (MainFrameDranora.GlobalScrewType == "SPTScrew")
             {
-                ((Control)this.OSScrewS20).Enabled = true;
+                this.OSScrewS20.Enabled = true;
                 this.OSScrewS20.SelectedIndex = 0;
-                ((Control)this.OSScrewS201).Enabled = false;
+                this.OSScrewS201.Enabled = false;
                 this.OSScrewS201.SelectedIndex = 0;
                 this.OSScrewS161.SelectedIndex = 0;
-                ((Control)this.OSScrewS161).Enabled = false;
-                ((Control)this.OSScrewS7Name).Enabled = false;
-                ((Control)this.OSScrewS7Name).Visible = false;
+                this.OSScrewS161.Enabled = false;
+                this.OSScrewS7Name.Enabled = false;
+                this.OSScrewS7Name.Visible = false;
                 this.OSScrewS7Name.Checked = false;
-                ((Control)this.OSScrewSB7Name).Visible = false;
+                this.OSScrewSB7Name.Visible = false;
                 this.OSScrewSB7Name.Checked = false;
-                ((Control)this.OSScrewSB20Name).Visible = true;
+                this.OSScrewSB20Name.Visible = true;
                 this.OSScrewSB20Name.Checked = false;
             }
             else if (MainFrameDranora.GlobalScrewType == "SPC4Crew")
             {
-                ((Control)this.OSScrewS20).Enabled = false;
+                this.OSScrewS20.Enabled = false;
                 this.OSScrewS20.SelectedIndex = 0;
-                ((Control)this.OSScrewS201).Enabled = false;
+                this.OSScrewS201.Enabled = false;
                 this.OSScrewS201.SelectedIndex = 0;
                 this.OSScrewS161.SelectedIndex = 0;
-                ((Control)this.OSScrewS161).Enabled = false;
-                ((Control)this.OSScrewS7Name).Enabled = false;
-                ((Control)this.OSScrewS7Name).Visible = true;
+                this.OSScrewS161.Enabled = false;
+                this.OSScrewS7Name.Enabled = false;
+                this.OSScrewS7Name.Visible = true;
                 this.OSScrewS7Name.Checked = false;
-                ((Control)this.OSScrewSB7Name).Visible = false;
+                this.OSScrewSB7Name.Visible = false;
                 this.OSScrewSB7Name.Checked = false;
-                ((Control)this.OSScrewSB20Name).Visible = false;
+                this.OSScrewSB20Name.Visible = false;
                 this.OSScrewSB20Name.Checked = false;
             }
             // Unlike the controls above, comOSScrewS3_1 is switched off for every series not
             // listed here, including unknown ones.
             if (MainFrameDranora.GlobalScrewType == "SW5LCrew" || MainFrameDranora.GlobalScrewType == "SW3Hcrew" || MainFrameDranora.GlobalScrewType == "SW3Lcrew" || MainFrameDranora.GlobalScrewType == "SRCScrew" || MainFrameDranora.GlobalScrewType == "SRCGScrew" || MainFrameDranora.GlobalScrewType == "SRCSHcrew" || MainFrameDranora.GlobalScrewType == "SRCSZHcrew" || MainFrameDranora.GlobalScrewType == "SRCSZLcrew" || MainFrameDranora.GlobalScrewType == "SRCSExcrew" || MainFrameDranora.GlobalScrewType == "SRCSWcrew" || MainFrameDranora.GlobalScrewType == "SRCSWExcrew" || MainFrameDranora.GlobalScrewType == "C134Screw" || MainFrameDranora.GlobalScrewType == "C134SExcrew" || MainFrameDranora.GlobalScrewType == "C134SLcrew" || MainFrameDranora.GlobalScrewType == "C134SLExcrew" || MainFrameDranora.GlobalScrewType == "C134SRcrew" || MainFrameDranora.GlobalScrewType == "C134SRExcrew" || MainFrameDranora.GlobalScrewType == "C134SWcrew" || MainFrameDranora.GlobalScrewType == "C134SWExcrew" || MainFrameDranora.GlobalScrewType == "SS5Crew")
             {
-                ((Control)this.comOSScrewS3_1).Enabled = true;
+                this.comOSScrewS3_1.Enabled = true;
                 return;
             }
-            ((Control)this.comOSScrewS3_1).Enabled = false;
+            this.comOSScrewS3_1.Enabled = false;
         }
     }
 }

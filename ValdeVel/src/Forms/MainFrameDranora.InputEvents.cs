@@ -252,8 +252,8 @@ namespace ValdeVel.Forms
                 {
                     // The temperature is entered in °C and passed in kelvin. The result is
                     // multiplied by 10 and rounded to two places, so 0.35123 becomes 3.51.
-                    double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", tvap + 273.15);
-                    double fYaliVap = (double)(dPress * 10);
+                    double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", tvap + GlobalConst.T_CONSTANT);
+                    double fYaliVap = dPress * 10;
                     txtPress.ForeColor = Color.Black;
                     txtPress.Font = new Font("宋体", 9.75F);
                     txtPress.Text = Math.Round(fYaliVap, 2).ToString();
@@ -299,8 +299,8 @@ namespace ValdeVel.Forms
                     tvap = ValdeVel.Common.GlobalConst.translateUnitOption(1, "0", tvap);
                 }
                 {
-                    double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", tvap + 273.15);
-                    double fYaliVap = (double)(dPress * 10);
+                    double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", tvap + GlobalConst.T_CONSTANT);
+                    double fYaliVap = dPress * 10;
                     textEdit2.ForeColor = Color.Black;
                     textEdit2.Font = new Font("宋体", 9.75F);
                     textEdit2.Text = Math.Round(fYaliVap, 2).ToString();
@@ -462,8 +462,8 @@ namespace ValdeVel.Forms
                 }
                 {
 
-                    double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", tvap + 273.15);
-                    double fYaliVap = (double)(dPress * 10);
+                    double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", tvap + GlobalConst.T_CONSTANT);
+                    double fYaliVap = dPress * 10;
 
                     txtPress.ForeColor = Color.Black;
                     txtPress.Font = new Font("宋体", 9.75F);
@@ -500,8 +500,8 @@ namespace ValdeVel.Forms
 
                     // Same conversion as the evaporating side. The condensing temperature goes in
                     // as °C + 273.15, and the ×10 result is rounded to two decimals.
-                    double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", tvap + 273.15);
-                    double fYaliVap = (double)(dPress * 10);
+                    double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", tvap + GlobalConst.T_CONSTANT);
+                    double fYaliVap = dPress * 10;
                     textEdit2.ForeColor = Color.Black;
                     textEdit2.Font = new Font("宋体", 9.75F);
                     textEdit2.Text = Math.Round(fYaliVap, 2).ToString();
@@ -597,7 +597,7 @@ namespace ValdeVel.Forms
                     if (!string.IsNullOrEmpty(item.Value))
                     {
                         ImgItem proItem = new ImgItem();
-                        proItem.proimg.Image = (Image)FileOperate.getPicturefileName(FileOperate.getFilePath(item.Value), 0);
+                        proItem.proimg.Image = FileOperate.getPicturefileName(FileOperate.getFilePath(item.Value), 0);
                         proItem.proimg.SizeMode = PictureBoxSizeMode.StretchImage;
                         proItem.lbproname.Text = item.Key;
                         proItem.lbproname.Tag = item.Key;

@@ -43,7 +43,7 @@ namespace ValdeVel.Forms
 				if(!string.IsNullOrEmpty(item.Value))
 				{
 					ImgItem itm=new ImgItem();
-					itm.proimg.Image=(Image)FileOperate.getPicturefileName(FileOperate.getFilePath(item.Value),0);
+					itm.proimg.Image=FileOperate.getPicturefileName(FileOperate.getFilePath(item.Value),0);
 					itm.proimg.SizeMode=PictureBoxSizeMode.StretchImage;
 					itm.lbproname.Text=item.Key;
 					itm.lbproname.Tag=item.Key;

@@ -882,7 +882,7 @@ namespace ValdeVel.Forms
             for (int i = 0; i < treeView1.Nodes[this.cbeLevel1.SelectedIndex].Nodes.Count; i++)
             {
                 strT = treeView1.Nodes[this.cbeLevel1.SelectedIndex].Nodes[i].Text;
-                cbeLevel2.Properties.Items.Add(Convert.ToString(strT));
+                cbeLevel2.Properties.Items.Add(strT);
             }
             
            
@@ -905,7 +905,7 @@ namespace ValdeVel.Forms
             for (int i = 0; i < treeView1.Nodes[this.cbeLevel1.SelectedIndex].Nodes[this.cbeLevel2.SelectedIndex].Nodes.Count; i++)
             {
                 strT = treeView1.Nodes[this.cbeLevel1.SelectedIndex].Nodes[this.cbeLevel2.SelectedIndex].Nodes[i].Text;
-                cbeLevel3.Properties.Items.Add(Convert.ToString(strT));
+                cbeLevel3.Properties.Items.Add(strT);
             }
             
             

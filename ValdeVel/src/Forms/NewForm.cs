@@ -252,7 +252,7 @@ namespace ValdeVel.Forms
 
         private void NewForm_Load(object sender, EventArgs e)
         {
-            int selindex = Convert.ToInt32("1");
+            int selindex = 1;
             comLang.SelectedIndex = selindex;
             if (selindex == 0)
             {

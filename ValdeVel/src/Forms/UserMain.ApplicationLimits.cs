@@ -758,10 +758,10 @@ namespace ValdeVel.Forms
                         string[] strArrtmp = Helper.Split(strArr[i].Replace("(", "").Replace(")", ""), ",");//去除坐标点中的括号
                         //检测欧洲区数据格式
                         strx = ValdeVel.Common.GlobalConst.translateToEurope(strArrtmp[0]);
-                        _point[i].X = (float)float.Parse(strx);
+                        _point[i].X = float.Parse(strx);
                         //检测欧洲区数据格式
                         strx = ValdeVel.Common.GlobalConst.translateToEurope(strArrtmp[1]);
-                        _point[i].Y = (float)float.Parse(strx);
+                        _point[i].Y = float.Parse(strx);
                     }
                 }
                 catch (Exception e)

@@ -48,8 +48,7 @@ namespace ValdeVel.Forms
                 // The attribute is a comma-separated list, and each item fills one column from C1
                 // on. More than ten items overrun the array and abort the export.
                 var strCont = currentXmlCommand.getProductAttribute(MainFrameDranora.GlobalScrewType + "/Product", MainFrameDranora.Proname, MainFrameDranora.ScrewS13 + "_SPS_P1");
-                var strCont1 = strCont;
-                var ss1 = strCont1.Split(',');
+                var ss1 = strCont.Split(',');
                 int CC = 1;
                 foreach (var aa in ss1)
                 {
@@ -59,8 +58,7 @@ namespace ValdeVel.Forms
                     CC++;
                 }
                 strCont = currentXmlCommand.getProductAttribute(MainFrameDranora.GlobalScrewType + "/Product", MainFrameDranora.Proname, MainFrameDranora.ScrewS13 + "_SPS_Q1");
-                var strCont2 = strCont;
-                var ss2 = strCont2.Split(',');
+                var ss2 = strCont.Split(',');
                 CC = 1;
                 foreach (var aa in ss2)
                 {
