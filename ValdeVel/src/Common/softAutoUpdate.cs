@@ -84,10 +84,10 @@ namespace ValdeVel.Common
                 int bUpdateMain = 0;
                 try
                 {
-                    float fremoteVersion = float.Parse(curVersion, CultureInfo.InvariantCulture);
-                    float fcurVersion = float.Parse(remoteVersion, CultureInfo.InvariantCulture);
+                    float fcurVersion = float.Parse(curVersion, CultureInfo.InvariantCulture);
+                    float fremoteVersion = float.Parse(remoteVersion, CultureInfo.InvariantCulture);
 
-                    if (fremoteVersion >= fcurVersion)
+                    if (fcurVersion >= fremoteVersion)
                     {
                         //无需更新；
                         bUpdateMain = 0;
@@ -213,14 +213,14 @@ namespace ValdeVel.Common
                 string curVersion =  "2.03078";
                 
 
-                float fremoteVersion;
                 float fcurVersion;
+                float fremoteVersion;
                 try
                 {
-                    fremoteVersion = float.Parse(curVersion, CultureInfo.InvariantCulture);
-                    fcurVersion = float.Parse(remoteVersion, CultureInfo.InvariantCulture);
+                    fcurVersion = float.Parse(curVersion, CultureInfo.InvariantCulture);
+                    fremoteVersion = float.Parse(remoteVersion, CultureInfo.InvariantCulture);
 
-                    if (fremoteVersion >= fcurVersion)
+                    if (fcurVersion >= fremoteVersion)
                     {
                         //无需更新；
                         return;

@@ -167,14 +167,14 @@ namespace ValdeVel.Forms
             // OSScrewS20_SelectedIndexChanged.
             combstring = IniFileReader.Reader(OSScrewS20.Name, "亚临界,超临界");
 
-            string[] allrefri;
+            string[] options;
 
             // Split never returns an empty array. A value without commas gives a single item.
-            allrefri = combstring.Split(',');  //含单位
+            options = combstring.Split(',');  //含单位
 
-            for (int i = 0; i < allrefri.Length; i++)
+            for (int i = 0; i < options.Length; i++)
             {
-                OSScrewS20.Properties.Items.Add(allrefri[i]);
+                OSScrewS20.Properties.Items.Add(options[i]);
 
             }
 
@@ -196,13 +196,13 @@ namespace ValdeVel.Forms
 
             combstring = IniFileReader.Reader(OSScrewS161.Name, "自动,温度");
 
-            string[] allrefri;
+            string[] options;
 
-            allrefri = combstring.Split(',');  //含单位
+            options = combstring.Split(',');  //含单位
 
-            for (int i = 0; i < allrefri.Length; i++)
+            for (int i = 0; i < options.Length; i++)
             {
-                OSScrewS161.Properties.Items.Add(allrefri[i]);
+                OSScrewS161.Properties.Items.Add(options[i]);
 
             }
 
@@ -698,7 +698,7 @@ namespace ValdeVel.Forms
         /// <param name="e">传入的参数</param>
         private void comOSScrewS18_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string[] allrefri = null;
+            string[] voltageItems = null;
 
             string filepath =  ValdeVel.Common.FileOperate.getFilePath(@"\resources\ProductsConfig.xml");
             xmlFileReader file = new xmlFileReader();
@@ -707,11 +707,11 @@ namespace ValdeVel.Forms
             // The list key is built from the S18 position, so index 2 reads "S19_2".
             string S19 = "S19_" + this.comOSScrewS18.SelectedIndex;
 
-            allrefri = file.getRefrigerantList("root/Products/" + NewForm.GlobalScrewType + "/OTS2Lists", S19, "default");
+            voltageItems = file.getRefrigerantList("root/Products/" + NewForm.GlobalScrewType + "/OTS2Lists", S19, "default");
             this.comOSScrewS19.Properties.Items.Clear();
-            for (int j = 0; j < allrefri.Length; j++)
+            for (int j = 0; j < voltageItems.Length; j++)
             {
-                this.comOSScrewS19.Properties.Items.Add(allrefri[j]);
+                this.comOSScrewS19.Properties.Items.Add(voltageItems[j]);
             }
 
             int index = 0;
@@ -733,10 +733,10 @@ namespace ValdeVel.Forms
 
         private void OSScrewS13_SelectedIndexChanged(object sender, EventArgs e)  //YSA,YSAⅡ
         {
-            string proType = "R407C,R448A,R407A,R407F,R449A,R450A,R513A,";
+            string glideRefrigerants = "R407C,R448A,R407A,R407F,R449A,R450A,R513A,";
             // The uppercased selection is looked up by substring in the comma list. An empty Text
             // matches at position 0, so it also shows S201.
-            if (proType.IndexOf(this.OSScrewS13.Text.ToUpper()) > -1)
+            if (glideRefrigerants.IndexOf(this.OSScrewS13.Text.ToUpper()) > -1)
             {
                 this.OSScrewS201Name.Location = new System.Drawing.Point(16, 325);
                 this.OSScrewS201.Location = new System.Drawing.Point(16, 342);
@@ -768,13 +768,13 @@ namespace ValdeVel.Forms
 
             combstring = IniFileReader.Reader(OSScrewS201.Name, "露点温度,平均温度");
 
-            string[] allrefri;
+            string[] options;
 
-            allrefri = combstring.Split(',');  //含单位
+            options = combstring.Split(',');  //含单位
 
-            for (int i = 0; i < allrefri.Length; i++)
+            for (int i = 0; i < options.Length; i++)
             {
-                OSScrewS201.Properties.Items.Add(allrefri[i]);
+                OSScrewS201.Properties.Items.Add(options[i]);
 
             }
 

@@ -197,7 +197,7 @@ namespace ValdeVel.Forms
 
             string i, col;
             {
-                string[] p = null;
+                string[] frequencyItems = null;
                 foreach (TextEdit r in txtList)
                 {
                     i = r.Name.Substring(7, r.Name.Length - 7);//取得控件名中的编号
@@ -268,15 +268,15 @@ namespace ValdeVel.Forms
                 refreshS13();
                 // The list is read from the node of the current model, so it depends on
                 // GlobalScrewType being set before this runs.
-                p = xrf.getRefrigerantList("root/Products/" + NewForm.GlobalScrewType + "/OTS2Lists",//读取当前机型的制冷剂列表
+                frequencyItems = xrf.getRefrigerantList("root/Products/" + NewForm.GlobalScrewType + "/OTS2Lists",//读取当前机型的制冷剂列表
                                                                "S18", "default");
                 //清空制冷剂列表，重新生成
                 comOSScrewS18.Properties.Items.Clear();
                 // Items keep the order the configuration file returns, so default_index counts
                 // from the first of them.
-                for (int n = 0; n < p.Length; n++)
+                for (int n = 0; n < frequencyItems.Length; n++)
                 {
-                    comOSScrewS18.Properties.Items.Add(p[n]);
+                    comOSScrewS18.Properties.Items.Add(frequencyItems[n]);
                 }
                 //默认显示制冷剂选项
                 int k = 0;

@@ -80,21 +80,21 @@ namespace ValdeVel.Forms
         /// </summary>
         /// <param name="str"></param>
         /// <returns></returns>
-        public static string UTF8ToKorea(string str)
+        public static string UnicodeToKorean(string str)
         {
             try
             {
                 // Encoding.Unicode is UTF-16, the in-memory form of a .NET string.
-                System.Text.Encoding u8 = System.Text.Encoding.Unicode;
+                System.Text.Encoding unicode = System.Text.Encoding.Unicode;
                 // Code page 949 must be available to the runtime. If GetEncoding fails, or str is
                 // null, the catch returns null, so callers have to handle a null result.
-                System.Text.Encoding gb = System.Text.Encoding.GetEncoding(949);
-                byte[] temp = u8.GetBytes(str);
+                System.Text.Encoding korean = System.Text.Encoding.GetEncoding(949);
+                byte[] temp = unicode.GetBytes(str);
                 // Characters with no mapping in code page 949 are replaced by the encoding's
                 // fallback characters, so the returned string holds only what 949 can represent.
-                byte[] temp1 = System.Text.Encoding.Convert(u8, gb, temp);
+                byte[] temp1 = System.Text.Encoding.Convert(unicode, korean, temp);
 
-                string result2 = gb.GetString(temp1);
+                string result2 = korean.GetString(temp1);
 
                 return result2;
             }

@@ -31,9 +31,9 @@ namespace ValdeVel.Forms
 			// The current model belongs to the series it was computed in.
 			objModel = null;
 			String seltype = GlobalScrewType;
-			String imgFilePath = FileOperate.getFilePath("\\resources\\ProductsConfig.xml");
+			String productsConfigPath = FileOperate.getFilePath("\\resources\\ProductsConfig.xml");
 			SyneMex.Common.xmlFileReader xmlReader = new SyneMex.Common.xmlFileReader();
-			xmlReader.xfInit(imgFilePath);
+			xmlReader.xfInit(productsConfigPath);
 			Dictionary<string,string> DictProName=xmlReader.getproname("/root/Products/"+seltype+"/Product","img");
 			
 			bool isSS5=this.cbeLevel3.Text.Trim().StartsWith("SS", StringComparison.Ordinal);//是否为SS5 C ss5 c
@@ -128,9 +128,9 @@ namespace ValdeVel.Forms
 		}
 		public void refreshS13()
 		{
-			string imgFilePath = FileOperate.getFilePath("\\resources\\ProductsConfig.xml");
+			string productsConfigPath = FileOperate.getFilePath("\\resources\\ProductsConfig.xml");
 			SyneMex.Common.xmlFileReader xmlReader = new SyneMex.Common.xmlFileReader();
-			xmlReader.xfInit(imgFilePath);
+			xmlReader.xfInit(productsConfigPath);
 			//选择当前型号
 			String selItemStr="";
 			try
@@ -239,153 +239,153 @@ namespace ValdeVel.Forms
 			}
 			try
 			{
-				String imgFilePath = FileOperate.getFilePath("\\resources\\ProductsConfig.xml");
+				String productsConfigPath = FileOperate.getFilePath("\\resources\\ProductsConfig.xml");
 				if (GlobalScrewType == "SW5LCrew") {
 					// The new instance is replaced at once by FlowNO.objModel, so that shared
 					// object receives S1. The cast must match the model type set for this series.
-					SW5LCrew_Model model = new SW5LCrew_Model(imgFilePath);
+					SW5LCrew_Model model = new SW5LCrew_Model(productsConfigPath);
 					model=(SW5LCrew_Model)FlowNO.objModel;
 					model.S1=Proname;
 					
 					model.getAllOutIndexs(FileOperate.getCurPath());
 				}
 				if (GlobalScrewType == "SS5Crew") {
-					SS5Crew_Model model =new SS5Crew_Model(imgFilePath);
+					SS5Crew_Model model =new SS5Crew_Model(productsConfigPath);
 					model=(SS5Crew_Model)FlowNO.objModel;
 					model.S1=Proname;
 					
 					model.getAllOutIndexs(FileOperate.getCurPath());
 				} else 
 					if (GlobalScrewType == "SRCScrew") {
-						SRCScrew_Model model =new SRCScrew_Model(imgFilePath);
+						SRCScrew_Model model =new SRCScrew_Model(productsConfigPath);
 						model=(SRCScrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "SRCGScrew") {
 						// SRCGScrew shares the SRCScrew model class.
-						SRCScrew_Model model =new SRCScrew_Model(imgFilePath);
+						SRCScrew_Model model =new SRCScrew_Model(productsConfigPath);
 						model=(SRCScrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "SRCSHcrew") {
-						SRCSHcrew_Model model =new SRCSHcrew_Model(imgFilePath);
+						SRCSHcrew_Model model =new SRCSHcrew_Model(productsConfigPath);
 						model=(SRCSHcrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "SRCSZHcrew") {
-						SRCSZHcrew_Model model =new SRCSZHcrew_Model(imgFilePath);
+						SRCSZHcrew_Model model =new SRCSZHcrew_Model(productsConfigPath);
 						model=(SRCSZHcrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "SRCSZLcrew") {
-						SRCSZLcrew_Model model =new SRCSZLcrew_Model(imgFilePath);
+						SRCSZLcrew_Model model =new SRCSZLcrew_Model(productsConfigPath);
 						model=(SRCSZLcrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "SRCSExcrew") {
-						SRCSExcrew_Model model =new SRCSExcrew_Model(imgFilePath);
+						SRCSExcrew_Model model =new SRCSExcrew_Model(productsConfigPath);
 						model=(SRCSExcrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "SRCSWcrew") {
-						SRCSWcrew_Model model =new SRCSWcrew_Model(imgFilePath);
+						SRCSWcrew_Model model =new SRCSWcrew_Model(productsConfigPath);
 						model=(SRCSWcrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "SRCSWExcrew") {
-						SRCSWExcrew_Model model =new SRCSWExcrew_Model(imgFilePath);
+						SRCSWExcrew_Model model =new SRCSWExcrew_Model(productsConfigPath);
 						model=(SRCSWExcrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					}else if (GlobalScrewType == "C134Screw") {
-						C134Screw_Model model = new C134Screw_Model(imgFilePath);
+						C134Screw_Model model = new C134Screw_Model(productsConfigPath);
 						model=(C134Screw_Model)FlowNO.objModel;
 						model.S1=Proname;
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "C134SExcrew") {
-						C134SExcrew_Model model = new C134SExcrew_Model(imgFilePath);
+						C134SExcrew_Model model = new C134SExcrew_Model(productsConfigPath);
 						model=(C134SExcrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "C134SLcrew") {
-						C134SLcrew_Model model = new C134SLcrew_Model(imgFilePath);
+						C134SLcrew_Model model = new C134SLcrew_Model(productsConfigPath);
 						model=(C134SLcrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "C134SLExcrew") {
-						C134SLExcrew_Model model = new C134SLExcrew_Model(imgFilePath);
+						C134SLExcrew_Model model = new C134SLExcrew_Model(productsConfigPath);
 						model=(C134SLExcrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "C134SRcrew") {
-						C134SRcrew_Model model = new C134SRcrew_Model(imgFilePath);
+						C134SRcrew_Model model = new C134SRcrew_Model(productsConfigPath);
 						model=(C134SRcrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "C134SRExcrew") {
-						C134SRExcrew_Model model = new C134SRExcrew_Model(imgFilePath);
+						C134SRExcrew_Model model = new C134SRExcrew_Model(productsConfigPath);
 						model=(C134SRExcrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "C134SWcrew") {
-						C134SWcrew_Model model = new C134SWcrew_Model(imgFilePath);
+						C134SWcrew_Model model = new C134SWcrew_Model(productsConfigPath);
 						model=(C134SWcrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "C134SWExcrew") {
-						C134SWExcrew_Model model = new C134SWExcrew_Model(imgFilePath);
+						C134SWExcrew_Model model = new C134SWExcrew_Model(productsConfigPath);
 						model=(C134SWExcrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					}else if (GlobalScrewType == "SW3Lcrew") {
-						SW3Lcrew_Model model = new SW3Lcrew_Model(imgFilePath);
+						SW3Lcrew_Model model = new SW3Lcrew_Model(productsConfigPath);
 						model=(SW3Lcrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "SW3Hcrew") {
-						SW3Hcrew_Model model = new SW3Hcrew_Model(imgFilePath);
+						SW3Hcrew_Model model = new SW3Hcrew_Model(productsConfigPath);
 						model=(SW3Hcrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "SPcrew") {
-						SPcrew_Model model = new SPcrew_Model(imgFilePath);
+						SPcrew_Model model = new SPcrew_Model(productsConfigPath);
 						model=(SPcrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "SPScrew") {
-						SPScrew_Model model = new SPScrew_Model(imgFilePath);
+						SPScrew_Model model = new SPScrew_Model(productsConfigPath);
 						model=(SPScrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "SPMcrew") {
-						SPMcrew_Model model = new SPMcrew_Model(imgFilePath);
+						SPMcrew_Model model = new SPMcrew_Model(productsConfigPath);
 						model=(SPMcrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "SBcrew") {
-						SBcrew_Model model = new SBcrew_Model(imgFilePath);
+						SBcrew_Model model = new SBcrew_Model(productsConfigPath);
 						model=(SBcrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "SPTScrew") {
-						SPTScrew_Model model = new SPTScrew_Model(imgFilePath);
+						SPTScrew_Model model = new SPTScrew_Model(productsConfigPath);
 						model=(SPTScrew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						model.getAllOutIndexs(FileOperate.getCurPath());
 					} else if (GlobalScrewType == "SPC4Crew") {
-						SPC4Crew_Model model = new SPC4Crew_Model(imgFilePath);
+						SPC4Crew_Model model = new SPC4Crew_Model(productsConfigPath);
 						model=(SPC4Crew_Model)FlowNO.objModel;
 						model.S1=Proname;
 						
@@ -433,18 +433,18 @@ namespace ValdeVel.Forms
 		}
 		private void comOSScrewS18_SelectedIndexChanged(object sender,EventArgs e)
 		{
-			String[] refArr = null;
-			String imgFilePath = FileOperate.getFilePath("\\resources\\ProductsConfig.xml");
+			String[] voltageItems = null;
+			String productsConfigPath = FileOperate.getFilePath("\\resources\\ProductsConfig.xml");
 			SyneMex.Common.xmlFileReader xmlReader = new SyneMex.Common.xmlFileReader();
-			xmlReader.xfInit(imgFilePath);
+			xmlReader.xfInit(productsConfigPath);
 			// Each S18 index has its own S19 list in the config, keyed "S19_" plus the index.
 			// Index 2 reads "S19_2".
 			String tempParent="S19_" + this.comOSScrewS18.SelectedIndex;
-			refArr = xmlReader.getRefrigerantList("root/Products/" + GlobalScrewType + "/OTS2Lists", tempParent, "default");
+			voltageItems = xmlReader.getRefrigerantList("root/Products/" + GlobalScrewType + "/OTS2Lists", tempParent, "default");
 			this.comOSScrewS19.Properties.Items.Clear();
-			for (int i = 0; i < refArr.Length; i++)
+			for (int i = 0; i < voltageItems.Length; i++)
 			{
-				this.comOSScrewS19.Properties.Items.Add(refArr[i]);
+				this.comOSScrewS19.Properties.Items.Add(voltageItems[i]);
 			}
 			int defIndex=0;
 			String defS19Str = "";
@@ -467,10 +467,10 @@ namespace ValdeVel.Forms
 			ScrewS13=OSScrewS13.Text;
 			// Normalise to the config spelling before every comparison below.
 			ScrewS13=S13ChangeName(ScrewS13);
-			String defR718Config = "R407C,R448A,R407A,R407F,R449A,R450A,R513A,";
+			String glideRefrigerants = "R407C,R448A,R407A,R407F,R449A,R450A,R513A,";
 			// Plain substring search in the comma-terminated list, so any normalised name
 			// contained in that text enables the S201 choice.
-			if (defR718Config.IndexOf(ScrewS13.ToUpper()) > -1) {
+			if (glideRefrigerants.IndexOf(ScrewS13.ToUpper()) > -1) {
 				showOSScrewS201();
 				OSScrewS201.Enabled=true;
 			} else if (GlobalScrewType == "SBcrew" && ScrewS13.ToUpper() == "R452A") {
@@ -517,9 +517,9 @@ namespace ValdeVel.Forms
 			if(GlobalScrewType != "SPcrew" && GlobalScrewType != "SBcrew" && GlobalScrewType != "SPMcrew") {
 				return ;
 			}
-			String imgFilePath = FileOperate.getFilePath("\\resources\\ProductsConfig.xml");
+			String productsConfigPath = FileOperate.getFilePath("\\resources\\ProductsConfig.xml");
 			SyneMex.Common.xmlFileReader xmlReader = new SyneMex.Common.xmlFileReader();
-			xmlReader.xfInit(imgFilePath);
+			xmlReader.xfInit(productsConfigPath);
 			String s = "";
 			try
 			{
@@ -571,14 +571,14 @@ namespace ValdeVel.Forms
 		}
 		private void refreshS18()
 		{
-			String imgFilePath = FileOperate.getFilePath("\\resources\\ProductsConfig.xml");
+			String productsConfigPath = FileOperate.getFilePath("\\resources\\ProductsConfig.xml");
 			SyneMex.Common.xmlFileReader xmlReader = new SyneMex.Common.xmlFileReader();
-			xmlReader.xfInit(imgFilePath);
-			String[] refarr2 = xmlReader.getRefrigerantList("root/Products/" + GlobalScrewType + "/OTS2Lists", "S18", "default");
+			xmlReader.xfInit(productsConfigPath);
+			String[] frequencyItems = xmlReader.getRefrigerantList("root/Products/" + GlobalScrewType + "/OTS2Lists", "S18", "default");
 			this.comOSScrewS18.Properties.Items.Clear();
-			for (int i = 0; i < refarr2.Length; i++)
+			for (int i = 0; i < frequencyItems.Length; i++)
 			{
-				this.comOSScrewS18.Properties.Items.Add(refarr2[i]);
+				this.comOSScrewS18.Properties.Items.Add(frequencyItems[i]);
 			}
 			int defIndex=0;
 			String def_S18 = "";

@@ -266,11 +266,11 @@ namespace ValdeVel.Forms
                     }
                 }
                 refreshS13();
-                string[] refrigerantItems = xxx.getRefrigerantList("root/Products/" + MainFrameDranora.GlobalScrewType + "/OTS2Lists", "S18", "default");
+                string[] frequencyItems = xxx.getRefrigerantList("root/Products/" + MainFrameDranora.GlobalScrewType + "/OTS2Lists", "S18", "default");
                 comOSScrewS18.Properties.Items.Clear();
-                for (int i = 0; i < refrigerantItems.Length; i++)
+                for (int i = 0; i < frequencyItems.Length; i++)
                 {
-                    comOSScrewS18.Properties.Items.Add(refrigerantItems[i]);
+                    comOSScrewS18.Properties.Items.Add(frequencyItems[i]);
                 }
                 // The same reset is used so the change event fires for the default refrigerant.
                 // The default index comes from "<series>/default_index". If that entry is missing

@@ -1046,15 +1046,15 @@ namespace ValdeVel.Forms
 
         static Dictionary<Control, Font> dicFont =new Dictionary<Control,Font>();
 
-        public static string UTF8ToKorea(string str)
+        public static string UnicodeToKorean(string str)
         {
             try
             {
-                Encoding utf8 = Encoding.Unicode;
-                Encoding gb = Encoding.GetEncoding(949);
-                byte[] utf8_bytes = utf8.GetBytes(str);
-                byte[] gb_bytes = Encoding.Convert(utf8, gb, utf8_bytes);
-                string output = gb.GetString(gb_bytes);
+                Encoding unicode = Encoding.Unicode;
+                Encoding korean = Encoding.GetEncoding(949);
+                byte[] unicodeBytes = unicode.GetBytes(str);
+                byte[] koreanBytes = Encoding.Convert(unicode, korean, unicodeBytes);
+                string output = korean.GetString(koreanBytes);
                 return output;
             }
             catch (Exception e)

@@ -19,8 +19,8 @@ namespace ValdeVel.Forms
         public void exportExcelAspos(int iFlag)
         {
             try { 
-            string mydocpath = Environment.GetEnvironmentVariable("TEMP");
-            DirectoryInfo dir = new DirectoryInfo(mydocpath);
+            string tempPath = Environment.GetEnvironmentVariable("TEMP");
+            DirectoryInfo dir = new DirectoryInfo(tempPath);
             // Both names use the same stem but call DateTime.Now separately, so the two stamps can
             // differ if the clock moves between calls.
             string path = dir.FullName + "/" + MainFrameDranora.GlobalScrewType + "-Result-" + System.DateTime.Now.ToString("yyyyMMddHHmmssms") + ".xlsx";
@@ -381,8 +381,8 @@ namespace ValdeVel.Forms
                 Microsoft.Office.Interop.Word.Document WordDoc1 = WordApp1.Documents.Add(ref miss, ref missString, ref missInt, ref missBoolean);
                 object missValue = Type.Missing;
 
-                string mydocpath = System.Environment.GetEnvironmentVariable("TEMP");
-                DirectoryInfo dir = new DirectoryInfo(mydocpath);
+                string tempPath = System.Environment.GetEnvironmentVariable("TEMP");
+                DirectoryInfo dir = new DirectoryInfo(tempPath);
                 // The file name is fixed, so each export overwrites the previous Results.doc. If
                 // that file is open elsewhere, SaveAs throws and the message box reports it.
                 string newfile = dir.FullName + "/Results.doc";
@@ -565,8 +565,8 @@ namespace ValdeVel.Forms
             Microsoft.Office.Interop.Word.Application WordApp1 = null;
             try
             {
-                string mydocpath = Environment.GetEnvironmentVariable("TEMP");
-                DirectoryInfo dir = new DirectoryInfo(mydocpath);
+                string tempPath = Environment.GetEnvironmentVariable("TEMP");
+                DirectoryInfo dir = new DirectoryInfo(tempPath);
                 string pathss = dir.FullName + "/wxtz.jpg";
                 pictureBox3.Image.Save(pathss);
                 WordApp1 = (Microsoft.Office.Interop.Word.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("000209FF-0000-0000-C000-000000000046")));
@@ -596,10 +596,6 @@ namespace ValdeVel.Forms
                 WordDoc1 = null;
                 WordApp1 = null;
 
-                // Despite its name, this holds the .doc path; it is the conversion input, not the
-                // PDF.
-                string newfilepdf = dir.FullName + "/wxtz.doc";
-
                 SaveFileDialog sfd = new SaveFileDialog();
                 sfd.FileName = "wxtz.pdf";
                 sfd.Filter = "PDF类型|*.pdf";
@@ -608,7 +604,7 @@ namespace ValdeVel.Forms
                 if (dr == DialogResult.OK)
                 {
                     string spath = sfd.FileName;
-                    WordConvertTOPDF(newfilepdf, spath);
+                    WordConvertTOPDF(newfile, spath);
                     System.Diagnostics.Process.Start(spath);
                 }
             }

@@ -323,10 +323,10 @@ namespace ValdeVel.Forms
             string ans = "false";
             //文件路径，只读，忽略所有的错误，不处理对话框，文档视图，属性 
             object filePath = path;
-            object readOnry = true;
-            object isVisibale = true;
-            object readOnly = false;
-            object addtoRecent = false;
+            object readOnly = true;
+            object visible = true;
+            object confirmConversions = false;
+            object openAndRepair = false;
 
             try
             {
@@ -337,10 +337,10 @@ namespace ValdeVel.Forms
                 Microsoft.Office.Interop.Word.Document doc = null;
 
                 //打开文件
-                doc = appWord.Documents.Open(ref filePath, ref readOnly, ref readOnry,
+                doc = appWord.Documents.Open(ref filePath, ref confirmConversions, ref readOnly,
                      ref missing, ref missing, ref missing, ref missing, ref missing,
-                     ref missing, ref missing, ref missing, ref isVisibale,
-                     ref addtoRecent, ref missing, ref missing, ref missing);
+                     ref missing, ref missing, ref missing, ref visible,
+                     ref openAndRepair, ref missing, ref missing, ref missing);
 
                 //判断用户是否在浏览视图
                 if (doc.ActiveWindow.ActivePane.View.Type != Microsoft.Office.Interop.Word.WdViewType.wdPrintView)

@@ -388,7 +388,7 @@ namespace ValdeVel.Forms
                         {
                             wordApp.Visible = false;
                             object filePath = wordPath;
-                            object Unknow = System.Reflection.Missing.Value;
+                            object ConfirmConversions = System.Reflection.Missing.Value;
                             object ReadOnly = System.Reflection.Missing.Value;
                             object AddToRecentFiles = System.Reflection.Missing.Value;
                             object PasswordDocument = System.Reflection.Missing.Value;
@@ -399,15 +399,15 @@ namespace ValdeVel.Forms
                             object Format = System.Reflection.Missing.Value;
                             object Encoding = System.Reflection.Missing.Value;
                             object Visible = System.Reflection.Missing.Value;
-                            object OpenConflictDocument = System.Reflection.Missing.Value;
                             object OpenAndRepair = System.Reflection.Missing.Value;
                             object DocumentDirection = System.Reflection.Missing.Value;
                             object NoEncodingDialog = System.Reflection.Missing.Value;
+                            object XMLTransform = System.Reflection.Missing.Value;
 
-                            newDoc = wordApp.Documents.Open(ref filePath, ref  Unknow, ref ReadOnly, ref  AddToRecentFiles,
+                            newDoc = wordApp.Documents.Open(ref filePath, ref  ConfirmConversions, ref ReadOnly, ref  AddToRecentFiles,
                                           ref PasswordDocument, ref  PasswordTemplate, ref Revert, ref  WritePasswordDocument,
-                                          ref WritePasswordTemplate, ref  Format, ref Encoding, ref  Visible, ref OpenConflictDocument,
-                                          ref OpenAndRepair, ref  DocumentDirection, ref NoEncodingDialog);
+                                          ref WritePasswordTemplate, ref  Format, ref Encoding, ref  Visible, ref OpenAndRepair,
+                                          ref DocumentDirection, ref  NoEncodingDialog, ref XMLTransform);
 
                             object oMissing = System.Reflection.Missing.Value;
 
