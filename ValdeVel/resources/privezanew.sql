@@ -10,7 +10,7 @@ CREATE TABLE IF NOT EXISTS srm_device (
   ename VARCHAR(100) NOT NULL
 ) DEFAULT CHARSET=utf8mb4;
 
--- Read only by xmlToSqlliteForProductOperatingLimits_old.
+-- Read only by xmlToMySqlForProductOperatingLimits_old.
 CREATE TABLE IF NOT EXISTS srm_refrigerant (
   ptype VARCHAR(50) NOT NULL,
   refrigerant VARCHAR(50) NOT NULL

@@ -70,7 +70,7 @@ namespace ValdeVel.Tests
         [Fact]
         public void TechnicalDataIsCopiedPerLanguage()
         {
-            DBHelper.xmlToSqlliteALL();
+            DBHelper.xmlToMySqlALL();
             Assert.Equal(new[]
             {
                 "Chinese|启动模式|星三角|",
@@ -86,7 +86,7 @@ namespace ValdeVel.Tests
         public void ListValuesAreSplitIntoFittingParameters()
         {
             DBHelper.xmlReaderInit();
-            DBHelper.xmlToSqlliteForProductConfig();
+            DBHelper.xmlToMySqlForProductConfig();
             Assert.Equal(new[] { "Many|a=1,a=2,a=3,a=4,a=5,a=6,a=7,a=8,a=9,a=10,a=11,a=12,a=13", "Vol|V1=1.5,V2=2,V3=3", "img|a.png", "name|TST-100", "note|it's" },
                 Texts(Rows("select skey,svalue from srm_product_params where ptype=@p")));
             Assert.Equal(new[] { "Many|1|2|3|4|5|6|7|8|9|10|11|12", "Vol|1.5|2|3|||||||||" },
@@ -96,13 +96,13 @@ namespace ValdeVel.Tests
         [Fact]
         public void OperatingLimitsCopyTheChineseRanges()
         {
-            DBHelper.xmlToSqlliteForProductOperatingLimits();
+            DBHelper.xmlToMySqlForProductOperatingLimits();
             Assert.Equal(new[] { "TST-100|TST-100R22|-40|10|5|20|60|5|(-40,20);(10,60)||" },
                 Texts(Rows("select dname,Refrigerantname,xBegin,xEnd,xStep,yBegin,yEnd,yStep,limitarray,slines,chars from srm_OperatingLimits_params where ptype=@p")));
         }
     }
 
-    /// <summary>DBHelper's SQLite parts catalogue through SQLLITEHelper.</summary>
+    /// <summary>DBHelper's SQLite parts catalogue through SQLiteHelper.</summary>
     [Collection("Startup folder")]
     public class SqliteTests
     {
@@ -121,8 +121,8 @@ namespace ValdeVel.Tests
         {
             string db = Path.Combine(LibraryTests.NewDir(), "priveza.db");
             DBHelper.createNewDatabase(db, "");
-            SQLLITEHelper.GetConnectionString(db, "");
-            Assert.Equal(1, SQLLITEHelper.testConnectionOpen());
+            SQLiteHelper.GetConnectionString(db, "");
+            Assert.Equal(1, SQLiteHelper.testConnectionOpen());
             string home = Node("首页")["nodeid"].ToString();
 
             DBHelper.addDataMainInfo(home, "阀门", 1);
@@ -148,23 +148,23 @@ namespace ValdeVel.Tests
         [Fact]
         public void PasswordEncryptsTheDatabase()
         {
-            // The program's own path, which sqllitedbInit opens; the file is not shipped.
-            string db = GlobalConst.SQLLITE_DB_FILE;
+            // The program's own path, which sqlitedbInit opens; the file is not shipped.
+            string db = GlobalConst.SQLITE_DB_FILE;
             try
             {
-                SQLLITEHelper.GetConnectionString(db, "");
-                Assert.Equal(0, SQLLITEHelper.testConnectionOpen());
+                SQLiteHelper.GetConnectionString(db, "");
+                Assert.Equal(0, SQLiteHelper.testConnectionOpen());
 
                 DBHelper.createNewDatabase(db, "secret");
-                Assert.Equal(0, SQLLITEHelper.testConnectionOpen());
-                GlobalConst.SQLLITE_DB_PWORD = "secret";
-                Assert.Empty(FlowNONewFormTests.Messages(DBHelper.sqllitedbInit));
-                Assert.Equal(1, SQLLITEHelper.testConnectionOpen());
+                Assert.Equal(0, SQLiteHelper.testConnectionOpen());
+                GlobalConst.SQLITE_DB_PWORD = "secret";
+                Assert.Empty(FlowNONewFormTests.Messages(DBHelper.sqlitedbInit));
+                Assert.Equal(1, SQLiteHelper.testConnectionOpen());
                 Assert.Equal("V1.0.0", DBHelper.getSqlData("select valueEN from datadirectory where typename='dbversion'").Rows[0][0]);
             }
             finally
             {
-                GlobalConst.SQLLITE_DB_PWORD = "";
+                GlobalConst.SQLITE_DB_PWORD = "";
                 File.Delete(db);
             }
         }

@@ -342,7 +342,7 @@ namespace ValdeVel.Tests
         public void ExcelReportAndItsPdf()
         {
             object m = Load();
-            WithDialogs(() => um.exportExcelAspos(1));
+            WithDialogs(() => um.exportExcelAspose(1));
 
             NPOI.SS.UserModel.ISheet sheet = new NPOI.XSSF.UserModel.XSSFWorkbook(TempFile("SRCScrew-Result-*.xlsx")).GetSheetAt(0);
             var cells = new List<string>();

@@ -11,12 +11,12 @@ namespace ValdeVel.Common
 {
 	public static class DBHelper
 	{
-		public static void xmlToSqlliteALL()
+		public static void xmlToMySqlALL()
 		{
 			DBHelper.xmlReaderInit();
 			MySqlHelper.iDBFROM = 0;
 			DBHelper.mysqldbInit();
-			DBHelper.xmlToSqlliteForProductTechnicalData();
+			DBHelper.xmlToMySqlForProductTechnicalData();
 		}
 
 		public static void xmlReaderInit()
@@ -32,14 +32,14 @@ namespace ValdeVel.Common
 			}
 		}
 
-		public static void sqllitedbInit()
+		public static void sqlitedbInit()
 		{
-			SQLLITEHelper.GetConnectionString(GlobalConst.SQLLITE_DB_FILE, GlobalConst.SQLLITE_DB_PWORD);
-			if (!System.IO.File.Exists(GlobalConst.SQLLITE_DB_FILE) && MessageBox.Show("数据库文件不存在,程序将退出。\nThe database file does not exist, the program will exit.", "警告", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == DialogResult.OK)
+			SQLiteHelper.GetConnectionString(GlobalConst.SQLITE_DB_FILE, GlobalConst.SQLITE_DB_PWORD);
+			if (!System.IO.File.Exists(GlobalConst.SQLITE_DB_FILE) && MessageBox.Show("数据库文件不存在,程序将退出。\nThe database file does not exist, the program will exit.", "警告", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == DialogResult.OK)
 			{
 				Environment.Exit(0);
 			}
-			if (SQLLITEHelper.testConnectionOpen() == 0 && MessageBox.Show("数据库无法连接,程序将退出。\nThe database cannot be connected, the program will exit.", "警告", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == DialogResult.OK)
+			if (SQLiteHelper.testConnectionOpen() == 0 && MessageBox.Show("数据库无法连接,程序将退出。\nThe database cannot be connected, the program will exit.", "警告", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == DialogResult.OK)
 			{
 				Environment.Exit(0);
 			}
@@ -61,7 +61,7 @@ namespace ValdeVel.Common
 			}
 		}
 
-		public static void xmlToSqlliteForProductConfig()
+		public static void xmlToMySqlForProductConfig()
 		{
 			Dictionary<string, string> dictionary = new Dictionary<string, string>();
 			string empty = string.Empty;
@@ -169,7 +169,7 @@ namespace ValdeVel.Common
 			}
 		}
 
-		public static void xmlToSqlliteForProductTechnicalData()
+		public static void xmlToMySqlForProductTechnicalData()
 		{
 			Dictionary<string, string> dictionary = new Dictionary<string, string>();
 			string empty = string.Empty;
@@ -321,7 +321,7 @@ namespace ValdeVel.Common
 			}
 		}
 
-		public static void xmlToSqlliteForProductOperatingLimits_old()
+		public static void xmlToMySqlForProductOperatingLimits_old()
 		{
 			Dictionary<string, string> dictionary = new Dictionary<string, string>();
 			string empty = string.Empty;
@@ -1037,7 +1037,7 @@ namespace ValdeVel.Common
 			}
 		}
 
-		public static void xmlToSqlliteForProductOperatingLimits()
+		public static void xmlToMySqlForProductOperatingLimits()
 		{
 			Dictionary<string, string> dictionary = new Dictionary<string, string>();
 			XmlDocument xmlDocument = new XmlDocument();
@@ -1254,7 +1254,7 @@ namespace ValdeVel.Common
 			return dictionary;
 		}
 
-		public static void xmlToSqlliteForProductSupplyScope()
+		public static void xmlToMySqlForProductSupplyScope()
 		{
 			Dictionary<string, string> dictionary = new Dictionary<string, string>();
 			string empty = string.Empty;
@@ -1348,7 +1348,7 @@ namespace ValdeVel.Common
 			}
 		}
 
-		public static void xmlToSqlliteForProductDimensionConnection()
+		public static void xmlToMySqlForProductDimensionConnection()
 		{
 			Dictionary<string, string> dictionary = new Dictionary<string, string>();
 			string empty = string.Empty;
@@ -1438,7 +1438,7 @@ namespace ValdeVel.Common
 			}
 		}
 
-		public static void xmlToSqlliteForTechVEConfig()
+		public static void xmlToMySqlForTechVEConfig()
 		{
 			Dictionary<string, string> dictionary = new Dictionary<string, string>();
 			string empty = string.Empty;
@@ -1531,7 +1531,7 @@ namespace ValdeVel.Common
 			}
 		}
 
-		public static void xmlToSqlliteForTechIEConfig()
+		public static void xmlToMySqlForTechIEConfig()
 		{
 			Dictionary<string, string> dictionary = new Dictionary<string, string>();
 			string empty = string.Empty;
@@ -1624,7 +1624,7 @@ namespace ValdeVel.Common
 			}
 		}
 
-		public static void xmlToSqlliteForRefrigerantConfig()
+		public static void xmlToMySqlForRefrigerantConfig()
 		{
 			new Dictionary<string, string>();
 			string empty = string.Empty;
@@ -1690,31 +1690,31 @@ namespace ValdeVel.Common
 				sQLiteConnection.Open();
 				sQLiteConnection.ChangePassword(pass);
 				string sql = "CREATE TABLE vas_maininfo(nodeid INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,nodetype INTEGER,parentnodeid INTEGER,sortnum  INTEGER,enname NVARCHAR(300),cnname NVARCHAR(300),filepath NVARCHAR(300), outlinejpg NVARCHAR(100), sizejpg NVARCHAR(300), cnallname text,enallname text,cnallnamecur text,enallnamecur text,inserttime text)";
-				SQLLITEHelper.createTable(sQLiteConnection, sql);
+				SQLiteHelper.createTable(sQLiteConnection, sql);
 				sql = "insert into vas_maininfo values(null,0,-1,1,'home','首页','\\Resources\\home\\','首页.jpg','','首页(1)','home(1)','首页','home',datetime('now','localtime'))";
-				SQLLITEHelper.ExecuteQuery(sQLiteConnection, sql);
+				SQLiteHelper.ExecuteQuery(sQLiteConnection, sql);
 				sql = "CREATE TABLE vas_subinfo(subid INTEGER not null PRIMARY KEY AUTOINCREMENT,nodeid INTEGER,viewfile NVARCHAR(300),balllength INTEGER)";
-				SQLLITEHelper.createTable(sQLiteConnection, sql);
+				SQLiteHelper.createTable(sQLiteConnection, sql);
 				sql = "CREATE TABLE vas_indexinfo(indexid INTEGER not null PRIMARY KEY AUTOINCREMENT,nodeid INTEGER,indexnum text,relateid text,num text,relatetype text,sdemo text)";
-				SQLLITEHelper.createTable(sQLiteConnection, sql);
+				SQLiteHelper.createTable(sQLiteConnection, sql);
 				sql = "CREATE TABLE vas_indexlocation(objid INTEGER not null PRIMARY KEY AUTOINCREMENT,objecttype text,subid INTEGER not null,indexid INTEGER not null,textname text,sp_x INTEGER,sp_y INTEGER,ep_x INTEGER,ep_y INTEGER)";
-				SQLLITEHelper.createTable(sQLiteConnection, sql);
+				SQLiteHelper.createTable(sQLiteConnection, sql);
 				sql = "CREATE TABLE datadirectory(nid INTEGER not null PRIMARY KEY AUTOINCREMENT,pid INTEGER,typename text,valueEN text,valueCN text,formname text)";
-				SQLLITEHelper.createTable(sQLiteConnection, sql);
+				SQLiteHelper.createTable(sQLiteConnection, sql);
 				sql = "insert into datadirectory values(0,0,'dbversion','V1.0.0','V1.0.0','')";
-				SQLLITEHelper.ExecuteQuery(sQLiteConnection, sql);
+				SQLiteHelper.ExecuteQuery(sQLiteConnection, sql);
 				sql = "insert into datadirectory values(3,0,'language','CN','CN','')";
-				SQLLITEHelper.ExecuteQuery(sQLiteConnection, sql);
+				SQLiteHelper.ExecuteQuery(sQLiteConnection, sql);
 				sql = "insert into datadirectory values(1,1,'类别','component','零件','')";
-				SQLLITEHelper.ExecuteQuery(sQLiteConnection, sql);
+				SQLiteHelper.ExecuteQuery(sQLiteConnection, sql);
 				sql = "insert into datadirectory values(2,1,'类别','figure','图号','')";
-				SQLLITEHelper.ExecuteQuery(sQLiteConnection, sql);
+				SQLiteHelper.ExecuteQuery(sQLiteConnection, sql);
 				sql = "CREATE TABLE classlibrary(classid INTEGER not null PRIMARY KEY AUTOINCREMENT,twocode text,classificationCn text,classificationEn text,nid int)";
-				SQLLITEHelper.createTable(sQLiteConnection, sql);
+				SQLiteHelper.createTable(sQLiteConnection, sql);
 				sql = "CREATE TABLE Partslibrary(partid INTEGER not null PRIMARY KEY AUTOINCREMENT,partcode text,partnameCn NVARCHAR(300),partnameEn NVARCHAR(300),classid INTEGER ,specCN NVARCHAR(300),specEN NVARCHAR(300),standardCN NVARCHAR(300),standardEn NVARCHAR(300))";
-				SQLLITEHelper.createTable(sQLiteConnection, sql);
+				SQLiteHelper.createTable(sQLiteConnection, sql);
 				sql = "CREATE TABLE shoppingCart(rid INTEGER not null PRIMARY KEY AUTOINCREMENT,nodeid INTEGER,partid INTEGER not null,buynum INTEGER,remarks text)";
-				SQLLITEHelper.createTable(sQLiteConnection, sql);
+				SQLiteHelper.createTable(sQLiteConnection, sql);
 			}
 			catch (Exception ex)
 			{
@@ -1726,7 +1726,7 @@ namespace ValdeVel.Common
 		{
 			int result = -1;
 			string sql = "select max(sortnum) sortnum from vas_maininfo where parentnodeid ='" + DBHelper.EscapeSql(pid) + "'";
-			SQLLITEHelper.ExecuteScalar(sql);
+			SQLiteHelper.ExecuteScalar(sql);
 			sql = string.Concat(new object[]
 			{
 				"insert into vas_maininfo(nodetype,parentnodeid,enname,cnname,inserttime) values(",
@@ -1741,7 +1741,7 @@ namespace ValdeVel.Common
 			});
 			try
 			{
-				SQLLITEHelper.ExecuteNonQuery(sql);
+				SQLiteHelper.ExecuteNonQuery(sql);
 			}
 			catch (Exception)
 			{
@@ -1757,7 +1757,7 @@ namespace ValdeVel.Common
 			DataTable result = null;
 			try
 			{
-				result = SQLLITEHelper.ExecuteDataTable(sql);
+				result = SQLiteHelper.ExecuteDataTable(sql);
 			}
 			catch (Exception)
 			{
@@ -1773,7 +1773,7 @@ namespace ValdeVel.Common
 			DataTable result;
 			try
 			{
-				dataTable = SQLLITEHelper.ExecuteDataTable(sql);
+				dataTable = SQLiteHelper.ExecuteDataTable(sql);
 				result = dataTable;
 			}
 			catch (Exception ex)
@@ -1789,7 +1789,7 @@ namespace ValdeVel.Common
 			DataTable result = null;
 			try
 			{
-				result = SQLLITEHelper.ExecuteDataTable(sql);
+				result = SQLiteHelper.ExecuteDataTable(sql);
 			}
 			catch (Exception)
 			{
@@ -1815,7 +1815,7 @@ namespace ValdeVel.Common
 			sql = sql + " where nodeid='" + nodeIdSql + "'";
 			try
 			{
-				SQLLITEHelper.ExecuteNonQuery(sql);
+				SQLiteHelper.ExecuteNonQuery(sql);
 			}
 			catch (Exception)
 			{
@@ -1866,7 +1866,7 @@ namespace ValdeVel.Common
 				sql = sql + " where cnallname like '%" + cnAllName + "->" + cnOldSql + "(" + nodeIdSql + ")%'";
 				try
 				{
-					SQLLITEHelper.ExecuteNonQuery(sql);
+					SQLiteHelper.ExecuteNonQuery(sql);
 				}
 				catch (Exception)
 				{
@@ -1884,9 +1884,9 @@ namespace ValdeVel.Common
 			try
 			{
 				text = "select sortnum from  vas_maininfo where nodeid='" + DBHelper.EscapeSql(nodeid1) + "'";
-				text2 = SQLLITEHelper.ExecuteScalar(text).ToString();
+				text2 = SQLiteHelper.ExecuteScalar(text).ToString();
 				text = "select sortnum from  vas_maininfo where nodeid='" + DBHelper.EscapeSql(nodeid2) + "'";
-				text3 = SQLLITEHelper.ExecuteScalar(text).ToString();
+				text3 = SQLiteHelper.ExecuteScalar(text).ToString();
 				text = string.Concat(new string[]
 				{
 					"update vas_maininfo set sortnum='",
@@ -1895,7 +1895,7 @@ namespace ValdeVel.Common
 					DBHelper.EscapeSql(nodeid2),
 					"'"
 				});
-				SQLLITEHelper.ExecuteNonQuery(text);
+				SQLiteHelper.ExecuteNonQuery(text);
 				text = string.Concat(new string[]
 				{
 					"update vas_maininfo set sortnum='",
@@ -1904,7 +1904,7 @@ namespace ValdeVel.Common
 					DBHelper.EscapeSql(nodeid1),
 					"'"
 				});
-				SQLLITEHelper.ExecuteNonQuery(text);
+				SQLiteHelper.ExecuteNonQuery(text);
 			}
 			catch (Exception)
 			{
@@ -1919,7 +1919,7 @@ namespace ValdeVel.Common
 			DataTable result = null;
 			try
 			{
-				result = SQLLITEHelper.ExecuteDataTable(sql);
+				result = SQLiteHelper.ExecuteDataTable(sql);
 			}
 			catch (Exception)
 			{
@@ -1945,7 +1945,7 @@ namespace ValdeVel.Common
 			sql = "delete from vas_indexlocation where subid in(select subid from vas_subinfo where nodeid='" + nodeIdSql + "')";
 			try
 			{
-				SQLLITEHelper.ExecuteNonQuery(sql);
+				SQLiteHelper.ExecuteNonQuery(sql);
 			}
 			catch (Exception)
 			{
@@ -1953,7 +1953,7 @@ namespace ValdeVel.Common
 			sql = "delete from vas_subinfo  where nodeid='" + nodeIdSql + "'";
 			try
 			{
-				SQLLITEHelper.ExecuteNonQuery(sql);
+				SQLiteHelper.ExecuteNonQuery(sql);
 			}
 			catch (Exception)
 			{
@@ -1961,7 +1961,7 @@ namespace ValdeVel.Common
 			sql = "delete from vas_indexinfo  where nodeid='" + nodeIdSql + "'";
 			try
 			{
-				SQLLITEHelper.ExecuteNonQuery(sql);
+				SQLiteHelper.ExecuteNonQuery(sql);
 			}
 			catch (Exception)
 			{
@@ -1969,7 +1969,7 @@ namespace ValdeVel.Common
 			sql = "delete from shoppingCart  where nodeid='" + nodeIdSql + "'";
 			try
 			{
-				SQLLITEHelper.ExecuteNonQuery(sql);
+				SQLiteHelper.ExecuteNonQuery(sql);
 			}
 			catch (Exception)
 			{
@@ -1977,7 +1977,7 @@ namespace ValdeVel.Common
 			sql = "delete from vas_maininfo  where nodeid='" + nodeIdSql + "'";
 			try
 			{
-				SQLLITEHelper.ExecuteNonQuery(sql);
+				SQLiteHelper.ExecuteNonQuery(sql);
 			}
 			catch (Exception)
 			{
@@ -2004,7 +2004,7 @@ namespace ValdeVel.Common
 			bool result;
 			try
 			{
-				SQLLITEHelper.ExecuteNonQuery(text);
+				SQLiteHelper.ExecuteNonQuery(text);
 			}
 			catch (Exception)
 			{

@@ -156,20 +156,20 @@ namespace ValdeVel.Common
         public static string Conn_NewAPP_test = "Database='privezanew';Data Source='localhost';User Id='privezaadmin';Password='<DB_PASSWORD>';charset='utf8';pooling=true";
 
         /// <summary>
-        /// Changing this after GlobalConst has been initialized does not update SQLLITE_DB_FILE,
+        /// Changing this after GlobalConst has been initialized does not update SQLITE_DB_FILE,
         /// which has already been computed.
         /// </summary>
-        public static string SQLLITE_DB_FILENAME = "priveza.db";
+        public static string SQLITE_DB_FILENAME = "priveza.db";
 
         /// <summary>
-        /// Static initializers run in textual order, so SQLLITE_DB_FILENAME must stay declared
+        /// Static initializers run in textual order, so SQLITE_DB_FILENAME must stay declared
         /// above this line. If it moves below, it is still null here and the path ends at the
         /// folder. The path is built once, during type initialization. If FileOperate.getFilePath
         /// throws, every member of GlobalConst fails with a TypeInitializationException.
         /// </summary>
-        public static string SQLLITE_DB_FILE = FileOperate.getFilePath("\\resources\\") + SQLLITE_DB_FILENAME;
+        public static string SQLITE_DB_FILE = FileOperate.getFilePath("\\resources\\") + SQLITE_DB_FILENAME;
 
-        public static string SQLLITE_DB_PWORD = "";
+        public static string SQLITE_DB_PWORD = "";
 
         /// <summary>
         /// Ends with a slash, so an image name can be appended directly.

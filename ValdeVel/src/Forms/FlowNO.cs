@@ -253,7 +253,7 @@ namespace ValdeVel.Forms
         /// <summary>
         /// Filters single keystrokes: digits, '.', '-', Enter and Backspace pass, and every other
         /// character is swallowed. It does not check where '.' or '-' lands or how often, so the
-        /// finished text still has to go through IsDouble or IsNumberic. Pasted text does not raise
+        /// finished text still has to go through IsDouble or IsNumeric. Pasted text does not raise
         /// KeyPress and is never seen here.
         /// </summary>
         private void isNumKey(object sender, KeyPressEventArgs e)
@@ -323,7 +323,7 @@ namespace ValdeVel.Forms
         /// does "3000000000", which overflows int. Null and empty text also give false, because
         /// every exception is caught.
         /// </summary>
-        private bool IsNumberic(string oText)
+        private bool IsNumeric(string oText)
         {
             try
             {

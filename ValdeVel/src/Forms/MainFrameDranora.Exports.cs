@@ -104,7 +104,7 @@ namespace ValdeVel.Forms
         {
             try
             {
-                um.exportExcelAspos(1);
+                um.exportExcelAspose(1);
             }
             catch (Exception ex)
             {

@@ -525,7 +525,7 @@ namespace ValdeVel.Forms
             {
                 // Errors from the export are shown to the user, and the loading indicator is
                 // closed in every case.
-                um.exportExcelAspos(0);
+                um.exportExcelAspose(0);
             }
             catch (Exception es)
             {

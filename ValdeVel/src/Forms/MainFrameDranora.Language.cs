@@ -24,7 +24,7 @@ namespace ValdeVel.Forms
 {
     public partial class MainFrameDranora : Form
     {
-        public static void ChangeLanguageForLable(Label lbl)
+        public static void ChangeLanguageForLabel(Label lbl)
         {
             // Same font rule as ChangeFont.
             if (LanguageStatus.Equals("Russia"))
@@ -104,7 +104,7 @@ namespace ValdeVel.Forms
             }
         }
 
-        public static void ChangeLanguageForXtraEditorsLable(DevExpress.XtraEditors.LabelControl lbl)
+        public static void ChangeLanguageForXtraEditorsLabel(DevExpress.XtraEditors.LabelControl lbl)
         {
             if (LanguageStatus.Equals("Russia"))
             {
@@ -209,7 +209,7 @@ namespace ValdeVel.Forms
                     else
                     {
                         System.Windows.Forms.Label lbl = (System.Windows.Forms.Label)tempControl;
-                        ChangeLanguageForLable(lbl);
+                        ChangeLanguageForLabel(lbl);
                     }
                 }
                 else if (tempControl is System.Windows.Forms.CheckBox)
@@ -233,7 +233,7 @@ namespace ValdeVel.Forms
                 else if (tempControl is DevExpress.XtraEditors.LabelControl)
                 {
                     DevExpress.XtraEditors.LabelControl lbl = (DevExpress.XtraEditors.LabelControl)tempControl;
-                    ChangeLanguageForXtraEditorsLable(lbl);
+                    ChangeLanguageForXtraEditorsLabel(lbl);
                 }
                 else if (tempControl is System.Windows.Forms.Button)
                 {
@@ -250,7 +250,7 @@ namespace ValdeVel.Forms
                 else if (tempControl is DevExpress.XtraEditors.ComboBoxEdit)
                 {
                     DevExpress.XtraEditors.ComboBoxEdit tempcb = (DevExpress.XtraEditors.ComboBoxEdit)tempControl;
-                    ChangeLanguageForComboboxEdit(tempcb);
+                    ChangeLanguageForComboBoxEdit(tempcb);
                 }
                 else if (tempControl is UserMain)
                 {
@@ -380,7 +380,7 @@ namespace ValdeVel.Forms
                 if (tempControl is System.Windows.Forms.Label)
                 {
                     System.Windows.Forms.Label lbl = (System.Windows.Forms.Label)tempControl;
-                    ChangeLanguageForLable(lbl);
+                    ChangeLanguageForLabel(lbl);
                 }
 
                 else if (tempControl is System.Windows.Forms.Button)
@@ -411,13 +411,13 @@ namespace ValdeVel.Forms
                     else
                     {
                         System.Windows.Forms.Label lbl = (System.Windows.Forms.Label)tempControl;
-                        ChangeLanguageForLable(lbl);
+                        ChangeLanguageForLabel(lbl);
                     }
                 }
                 else if (tempControl is DevExpress.XtraEditors.LabelControl)
                 {
                     DevExpress.XtraEditors.LabelControl lbl = (DevExpress.XtraEditors.LabelControl)tempControl;
-                    ChangeLanguageForXtraEditorsLable(lbl);
+                    ChangeLanguageForXtraEditorsLabel(lbl);
                     if (lbl.Tag != null && lbl.Tag.ToString().Length > 0)
                     {
                         if (lbl.Tag.ToString().IndexOf("UNIT") >= 0)
@@ -513,7 +513,7 @@ namespace ValdeVel.Forms
                     else
                     {
                         System.Windows.Forms.Label lbl = (System.Windows.Forms.Label)tempControl;
-                        ChangeLanguageForLable(lbl);
+                        ChangeLanguageForLabel(lbl);
                     }
                 }
                 else if (tempControl is DevComponents.DotNetBar.TabControl)
@@ -560,14 +560,14 @@ namespace ValdeVel.Forms
                     if (!p1.Name.EndsWith("Unit"))
                     {
                         System.Windows.Forms.Label lbl = (System.Windows.Forms.Label)tempControl;
-                        ChangeLanguageForLable(lbl);
+                        ChangeLanguageForLabel(lbl);
                     }
 
                 }
                 else if (tempControl is DevExpress.XtraEditors.LabelControl)
                 {
                     DevExpress.XtraEditors.LabelControl lbl = (DevExpress.XtraEditors.LabelControl)tempControl;
-                    ChangeLanguageForXtraEditorsLable(lbl);
+                    ChangeLanguageForXtraEditorsLabel(lbl);
                     if (lbl.Tag != null && lbl.Tag.ToString().Length > 0)
                     {
                         if (lbl.Tag.ToString().IndexOf("UNIT") >= 0)
@@ -596,7 +596,7 @@ namespace ValdeVel.Forms
                 else if (tempControl is DevExpress.XtraEditors.ComboBoxEdit)
                 {
                     DevExpress.XtraEditors.ComboBoxEdit tempcb = (DevExpress.XtraEditors.ComboBoxEdit)tempControl;
-                    ChangeLanguageForComboboxEdit(tempcb);
+                    ChangeLanguageForComboBoxEdit(tempcb);
                 }
             }
         }
@@ -610,7 +610,7 @@ namespace ValdeVel.Forms
                 if (tempControl is System.Windows.Forms.Label && !tempControl.Name.EndsWith("Unit"))
                 {
                     System.Windows.Forms.Label lbl = (System.Windows.Forms.Label)tempControl;
-                    ChangeLanguageForLable(lbl);
+                    ChangeLanguageForLabel(lbl);
                 }
             }
         }

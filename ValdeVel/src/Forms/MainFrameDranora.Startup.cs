@@ -1023,7 +1023,7 @@ namespace ValdeVel.Forms
                             if (!c2.Name.EndsWith("Unit"))
                             {
                                 Label lb1 = (Label)c2;
-                                ChangeLanguageForLable(lb1);
+                                ChangeLanguageForLabel(lb1);
                             }
                         }
                         else if (c2 is Button)
@@ -1057,7 +1057,7 @@ namespace ValdeVel.Forms
                 else if (c is Label)
                 {
                     Label lb4 = (Label)c;
-                    ChangeLanguageForLable(lb4);
+                    ChangeLanguageForLabel(lb4);
                 }
 
             }
@@ -1069,7 +1069,7 @@ namespace ValdeVel.Forms
         /// Static, so it can be used for combos on other forms. It uses LanguageStatus, which must
         /// not be null here.
         /// </summary>
-        public static void ChangeLanguageForComboboxEdit(DevExpress.XtraEditors.ComboBoxEdit cbe)
+        public static void ChangeLanguageForComboBoxEdit(DevExpress.XtraEditors.ComboBoxEdit cbe)
         {
 
             if (LanguageStatus.Equals("Russia"))

@@ -15,7 +15,7 @@ namespace ValdeVel.Forms
         /// Returns false for null, empty or non-integer text and for values outside the int range.
         /// Parsing uses the current culture.
         /// </summary>
-        private bool IsNumberic(string oText)
+        private bool IsNumeric(string oText)
         {
             try
             {

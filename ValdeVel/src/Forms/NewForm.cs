@@ -973,7 +973,7 @@ namespace ValdeVel.Forms
             }
         }
 
-        public static void ChangeLanguageForComboboxEdit(DevExpress.XtraEditors.ComboBoxEdit cbe)
+        public static void ChangeLanguageForComboBoxEdit(DevExpress.XtraEditors.ComboBoxEdit cbe)
         {
             if (cbe.Name == ("OSScrewS20"))
             {
@@ -1014,7 +1014,7 @@ namespace ValdeVel.Forms
             }
 
         }
-        public static void ChangeLanguageForLable(Label lbl)
+        public static void ChangeLanguageForLabel(Label lbl)
         {
             ChangeFont(lbl);
 
@@ -1083,7 +1083,7 @@ namespace ValdeVel.Forms
             }
         }
         
-        public static void ChangeLanguageForXtraEditorsLable(DevExpress.XtraEditors.LabelControl lbl)
+        public static void ChangeLanguageForXtraEditorsLabel(DevExpress.XtraEditors.LabelControl lbl)
         {
             ChangeFont(lbl);
             
@@ -1133,13 +1133,13 @@ namespace ValdeVel.Forms
                     else
                     {
                         Label l = (Label)control;
-                        ChangeLanguageForLable(l);
+                        ChangeLanguageForLabel(l);
                     }
                 }
                 else if (control is DevExpress.XtraEditors.LabelControl)
                 {
                     DevExpress.XtraEditors.LabelControl l = (DevExpress.XtraEditors.LabelControl)control;
-                    ChangeLanguageForXtraEditorsLable(l);
+                    ChangeLanguageForXtraEditorsLabel(l);
                 }
                 else if (control is Button)
                 {
@@ -1229,7 +1229,7 @@ namespace ValdeVel.Forms
                 if (control is Label)
                 {
                     Label l = (Label)control;
-                    ChangeLanguageForLable(l);
+                    ChangeLanguageForLabel(l);
                 }
                 //如果是一個按鈕
                 else if (control is Button)
@@ -1260,13 +1260,13 @@ namespace ValdeVel.Forms
                     else
                     {
                         Label l = (Label)control;
-                        ChangeLanguageForLable(l);
+                        ChangeLanguageForLabel(l);
                     }
                 }
                 else if (control is DevExpress.XtraEditors.LabelControl)
                 {
                     DevExpress.XtraEditors.LabelControl l = (DevExpress.XtraEditors.LabelControl)control;
-                    ChangeLanguageForXtraEditorsLable(l);
+                    ChangeLanguageForXtraEditorsLabel(l);
                     String strTT = "";
                     if ((l.Tag != null) && (l.Tag.ToString().Length > 0) && (l.Tag.ToString().IndexOf("UNIT") >= 0))
                     {
@@ -1347,7 +1347,7 @@ namespace ValdeVel.Forms
                     else
                     {
                         Label l = (Label)control;
-                        ChangeLanguageForLable(l);
+                        ChangeLanguageForLabel(l);
                     }
                 }
                 else if (control is DevComponents.DotNetBar.TabControl)
@@ -1387,13 +1387,13 @@ namespace ValdeVel.Forms
                     if (!p1.Name.EndsWith("Unit"))
                     {
                         Label l = (Label)control;
-                        ChangeLanguageForLable(l);
+                        ChangeLanguageForLabel(l);
                     }
                 }
                 else if (control is DevExpress.XtraEditors.LabelControl)
                 {
                     DevExpress.XtraEditors.LabelControl l = (DevExpress.XtraEditors.LabelControl)control;
-                    ChangeLanguageForXtraEditorsLable(l);
+                    ChangeLanguageForXtraEditorsLabel(l);
 
                     String strTT = "";
                     if ((l.Tag != null) && (l.Tag.ToString().Length > 0) && (l.Tag.ToString().IndexOf("UNIT") >= 0))
@@ -1420,7 +1420,7 @@ namespace ValdeVel.Forms
                 else if (control is DevExpress.XtraEditors.ComboBoxEdit)
                 {
                     DevExpress.XtraEditors.ComboBoxEdit cbe = (DevExpress.XtraEditors.ComboBoxEdit)control;
-                    ChangeLanguageForComboboxEdit(cbe);
+                    ChangeLanguageForComboBoxEdit(cbe);
                 }
             }
 
@@ -1435,7 +1435,7 @@ namespace ValdeVel.Forms
                 if (control is Label && !(control.Name.EndsWith("Unit")))
                 {
                     Label l = (Label)control;
-                    ChangeLanguageForLable(l);
+                    ChangeLanguageForLabel(l);
                 }
 
             }
@@ -1593,7 +1593,7 @@ namespace ValdeVel.Forms
                             if (!tempControl.Name.EndsWith("Unit"))
                             {
                                 Label l = (Label)tempControl;
-                                ChangeLanguageForLable(l);
+                                ChangeLanguageForLabel(l);
                             }
                         }
                         else if (tempControl is Button)
@@ -1626,7 +1626,7 @@ namespace ValdeVel.Forms
                 else if (control is Label)
                 {
                     Label lbl = (Label)control;
-                    ChangeLanguageForLable(lbl);
+                    ChangeLanguageForLabel(lbl);
 
                 }
             }

@@ -18,7 +18,7 @@ namespace ValdeVel.Forms
         /// workbook is never saved here. Any failure, including creating the COM instance, is
         /// swallowed and nothing is shown.
         /// </summary>
-        private void exportDxssx_H()
+        private void exportCoefficients_H()
         {
             try
             {
@@ -33,13 +33,13 @@ namespace ValdeVel.Forms
                 workSheet.Name = "data";
                 // Row 0 holds labels, row 1 the Pta values and row 2 the Q1 values. Column 0 names
                 // the row, and columns 1..10 hold C1..C10.
-                string[,] xxsx = new string[3, 11];
-                xxsx[0, 0] = IniFileReader.Reader("dxsxsType", "类型");
-                xxsx[1, 0] = "Pta";
-                xxsx[2, 0] = "Q1";
+                string[,] coefficients = new string[3, 11];
+                coefficients[0, 0] = IniFileReader.Reader("dxsxsType", "类型");
+                coefficients[1, 0] = "Pta";
+                coefficients[2, 0] = "Q1";
                 for (int i = 1; i < 11; i++)
                 {
-                    xxsx[0, i] = "C" + i;
+                    coefficients[0, i] = "C" + i;
                 }
                 var str = ValdeVel.Common.FileOperate.getFilePath("\\resources\\ProductsConfig.xml");
                 xmlFileReader currentXmlCommand = new xmlFileReader();
@@ -54,7 +54,7 @@ namespace ValdeVel.Forms
                 {
                     // The first four characters of each item are dropped, so "abcd12.5" becomes
                     // "12.5". An item shorter than four characters throws.
-                    xxsx[1, CC] = aa.Substring(4);
+                    coefficients[1, CC] = aa.Substring(4);
                     CC++;
                 }
                 strCont = currentXmlCommand.getProductAttribute(MainFrameDranora.GlobalScrewType + "/Product", MainFrameDranora.Proname, MainFrameDranora.ScrewS13 + "_SPS_Q1");
@@ -62,14 +62,14 @@ namespace ValdeVel.Forms
                 CC = 1;
                 foreach (var aa in ss2)
                 {
-                    xxsx[2, CC] = aa.Substring(4);
+                    coefficients[2, CC] = aa.Substring(4);
                     CC++;
                 }
                 var shell = (Excel.Range)workSheet.Cells[1, 1];
                 // The target is rows 1..3, columns 1..11, i.e. A1:K3.
-                var currentRange = (Excel.Range)workSheet.Cells[xxsx.GetLength(0), xxsx.GetLength(1)];
+                var currentRange = (Excel.Range)workSheet.Cells[coefficients.GetLength(0), coefficients.GetLength(1)];
                 var range = workSheet.Range[shell, currentRange];
-                range.Value2 = xxsx;
+                range.Value2 = coefficients;
                 for (int col = 2; col < 11; col++)
                 {
                     ((Excel.Range)workSheet.Cells[1, col]).Columns.ColumnWidth = 15;
@@ -86,7 +86,7 @@ namespace ValdeVel.Forms
         /// Writes the same coefficients vertically with Aspose.Cells to an .xls file in TEMP, with
         /// the logo on top, then opens it through the shell.
         /// </summary>
-        private void exportDxssx_V()
+        private void exportCoefficients_V()
         {
             try
             {
@@ -145,13 +145,13 @@ namespace ValdeVel.Forms
                 catch (Exception)
                 {
                 }
-                string[,] xxsx = new string[3, 11];
-                xxsx[0, 0] = IniFileReader.Reader("dxsxsType", "类型");
-                xxsx[1, 0] = "Pta";
-                xxsx[2, 0] = "Q1";
+                string[,] coefficients = new string[3, 11];
+                coefficients[0, 0] = IniFileReader.Reader("dxsxsType", "类型");
+                coefficients[1, 0] = "Pta";
+                coefficients[2, 0] = "Q1";
                 for (int i = 1; i < 11; i++)
                 {
-                    xxsx[0, i] = "C" + i;
+                    coefficients[0, i] = "C" + i;
                 }
                 var str = ValdeVel.Common.FileOperate.getFilePath("\\resources\\ProductsConfig.xml");
                 xmlFileReader currentXmlCommand = new xmlFileReader();
@@ -165,7 +165,7 @@ namespace ValdeVel.Forms
                 int CC = 1;
                 foreach (var aa in ss1)
                 {
-                    xxsx[1, CC] = aa.Substring(4);
+                    coefficients[1, CC] = aa.Substring(4);
                     CC++;
                 }
                 strCont = MainFrameDranora.ScrewS13 + "_SPS_Q1";
@@ -176,16 +176,16 @@ namespace ValdeVel.Forms
                 CC = 1;
                 foreach (var aa in ss2)
                 {
-                    xxsx[2, CC] = aa.Substring(4);
+                    coefficients[2, CC] = aa.Substring(4);
                     CC++;
                 }
-                // Transposes the grid so column c of xxsx goes to sheet row c + 1. Pta C3 (xxsx[1,
+                // Transposes the grid so column c of coefficients goes to sheet row c + 1. Pta C3 (coefficients[1,
                 // 3]) lands in C5, and the eleven entries fill rows 2..12.
-                for (int row = 1; row < xxsx.GetLength(1) + 1; row++)
+                for (int row = 1; row < coefficients.GetLength(1) + 1; row++)
                 {
-                    cells[row, 1].PutValue(xxsx[0, row - 1]);
-                    cells[row, 2].PutValue(xxsx[1, row - 1]);
-                    cells[row, 3].PutValue(xxsx[2, row - 1]);
+                    cells[row, 1].PutValue(coefficients[0, row - 1]);
+                    cells[row, 2].PutValue(coefficients[1, row - 1]);
+                    cells[row, 3].PutValue(coefficients[2, row - 1]);
                 }
                 workbook.Save(sSaveFullPath);
                 try
@@ -276,7 +276,7 @@ namespace ValdeVel.Forms
             return ss;
         }
 
-        public void testEexcelExport()
+        public void testExcelExport()
         {
             //创建工作簿
             Workbook workbook = new Workbook();

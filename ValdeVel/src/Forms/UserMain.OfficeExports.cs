@@ -16,7 +16,7 @@ namespace ValdeVel.Forms
 
         #region Aspose.Cells
 
-        public void exportExcelAspos(int iFlag)
+        public void exportExcelAspose(int iFlag)
         {
             try { 
             string tempPath = Environment.GetEnvironmentVariable("TEMP");
@@ -624,7 +624,7 @@ namespace ValdeVel.Forms
 
         private void btnexportexcel_Click(object sender, EventArgs e)
         {
-            exportDxssx_V();
+            exportCoefficients_V();
         } 
         #endregion
     }

@@ -227,9 +227,9 @@ namespace ValdeVel.Forms
         /// <param name="flag">PDF.DOC</param>
         public void exportPDF(string flag)
         {
-            exportDocAspos(flag);
+            exportDocAspose(flag);
         }
-        public void exportDocAspos(string flag)
+        public void exportDocAspose(string flag)
         {
             try
             {
@@ -456,7 +456,7 @@ namespace ValdeVel.Forms
         /// <summary>
         /// 导出 Excel. Version 1
         /// </summary>
-        public void exportExcelAspos_V1()
+        public void exportExcelAspose_V1()
         {
             try
             {

@@ -8,7 +8,7 @@ namespace ValdeVel.Common
 /// 操作SQLite 数据类: the statements without a connection argument run on the connection string
 /// kept by GetConnectionString.
 /// </summary>
-public abstract class SQLLITEHelper
+public abstract class SQLiteHelper
 {
     private static string connectionString = "";
 
