@@ -6,13 +6,13 @@ namespace ValdeVel.Forms
 {
     /// <summary>
     /// 选择产品类别：螺杆/活塞 → 系列 → 型式，与主界面 createTreeview 的树相同。
-    /// a、b、c 为 cbeLevel1/2/3 的序号，-1 表示该级不变（活塞压缩机没有第三级）。
+    /// level1Index、level2Index、level3Index 为 cbeLevel1/2/3 的序号，-1 表示该级不变（活塞压缩机没有第三级）。
     /// </summary>
     public class Catetory : Form
     {
-        public int a = -1;
-        public int b = -1;
-        public int c = -1;
+        public int level1Index = -1;
+        public int level2Index = -1;
+        public int level3Index = -1;
 
         private TreeView tvCatetory = new TreeView();
 
@@ -77,15 +77,15 @@ namespace ValdeVel.Forms
             }
             if (node.Level == 2)
             {
-                a = node.Parent.Parent.Index;
-                b = node.Parent.Index;
-                c = node.Index;
+                level1Index = node.Parent.Parent.Index;
+                level2Index = node.Parent.Index;
+                level3Index = node.Index;
             }
             else
             {
-                a = node.Parent.Index;
-                b = node.Index;
-                c = -1;
+                level1Index = node.Parent.Index;
+                level2Index = node.Index;
+                level3Index = -1;
             }
             DialogResult = DialogResult.OK;
         }

@@ -14,7 +14,7 @@ namespace ValdeVel.Forms
         /// <summary>
         /// //双螺杆油移机
         /// </summary>
-        private void SetYxggxz()//显示隐藏 
+        private void ShowSeriesInputs()//显示隐藏 
         {
             // Every series in this list shares one layout. The S16 group is shown, S6 is shown, S7
             // is unchecked but left enabled, and the S4/S9/S11/S20/S33/S44 groups are hidden.
@@ -180,11 +180,11 @@ namespace ValdeVel.Forms
         /// <summary>
         /// This only stores the indices. The parameterless overload applies them to the combos.
         /// </summary>
-        public void SelCatetory(int a, int b, int c)
+        public void SelCatetory(int level1Index, int level2Index, int level3Index)
         {
-            this.a = a;
-            this.b = b;
-            this.c = c;
+            this.level1Index = level1Index;
+            this.level2Index = level2Index;
+            this.level3Index = level3Index;
         }
 
         /// <summary>
@@ -193,17 +193,17 @@ namespace ValdeVel.Forms
         /// </summary>
         public void SelCatetory()
         {
-            if (a != -1)
+            if (level1Index != -1)
             {
-                cbeLevel1.SelectedIndex = a;
+                cbeLevel1.SelectedIndex = level1Index;
             }
-            if (b != -1)
+            if (level2Index != -1)
             {
-                cbeLevel2.SelectedIndex = b;
+                cbeLevel2.SelectedIndex = level2Index;
             }
-            if (c != -1)
+            if (level3Index != -1)
             {
-                cbeLevel3.SelectedIndex = c;
+                cbeLevel3.SelectedIndex = level3Index;
 
             }
 
@@ -242,21 +242,21 @@ namespace ValdeVel.Forms
 
                 var mediename = OSScrewS13.Text;
                 string sMediaName = GlobalConst.getMediaName(mediename);
-                var wendu = OSScrewS10.Text;
-                double tvap = System.Double.Parse(wendu);
+                var temperatureText = OSScrewS10.Text;
+                double temperature = System.Double.Parse(temperatureText);
                 if (iUnitOption == 1)
                 {
-                    tvap = ValdeVel.Common.GlobalConst.translateUnitOption(1, "0", tvap);
+                    temperature = ValdeVel.Common.GlobalConst.translateUnitOption(1, "0", temperature);
                 }
              
                 {
                     // The temperature is entered in °C and passed in kelvin. The result is
                     // multiplied by 10 and rounded to two places, so 0.35123 becomes 3.51.
-                    double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", tvap + GlobalConst.T_CONSTANT);
-                    double fYaliVap = dPress * 10;
+                    double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", temperature + GlobalConst.T_CONSTANT);
+                    double pressure = dPress * 10;
                     txtPress.ForeColor = Color.Black;
                     txtPress.Font = new Font("宋体", 9.75F);
-                    txtPress.Text = Math.Round(fYaliVap, 2).ToString();
+                    txtPress.Text = Math.Round(pressure, 2).ToString();
                 }
 
             }
@@ -292,18 +292,18 @@ namespace ValdeVel.Forms
                 OSScrewS5.Font = new Font("宋体", 9.75F);
                 var uMediaName = OSScrewS13.Text;
                 string sMediaName = GlobalConst.getMediaName(uMediaName);
-                var hasht = OSScrewS5.Text;
-                double tvap = System.Double.Parse(hasht);
+                var temperatureText = OSScrewS5.Text;
+                double temperature = System.Double.Parse(temperatureText);
                 if (iUnitOption == 1)
                 {
-                    tvap = ValdeVel.Common.GlobalConst.translateUnitOption(1, "0", tvap);
+                    temperature = ValdeVel.Common.GlobalConst.translateUnitOption(1, "0", temperature);
                 }
                 {
-                    double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", tvap + GlobalConst.T_CONSTANT);
-                    double fYaliVap = dPress * 10;
+                    double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", temperature + GlobalConst.T_CONSTANT);
+                    double pressure = dPress * 10;
                     textEdit2.ForeColor = Color.Black;
                     textEdit2.Font = new Font("宋体", 9.75F);
-                    textEdit2.Text = Math.Round(fYaliVap, 2).ToString();
+                    textEdit2.Text = Math.Round(pressure, 2).ToString();
 
                 }
 
@@ -325,8 +325,7 @@ namespace ValdeVel.Forms
             {
                 txtPress.ForeColor = Color.Black;
                 txtPress.Font = new Font("宋体", 9.75F);
-                string txtYali = "";
-                txtYali = txtPress.Text;
+                string pressureText = txtPress.Text;
                 string lnName = OSScrewS13.Text;
 
                 OSScrewS10.ForeColor = Color.Black;
@@ -334,7 +333,7 @@ namespace ValdeVel.Forms
 
                 // double.Parse throws on empty or partial input such as "-" while typing. In that
                 // case the temperature box is overwritten with the failure text.
-                double d1 = double.Parse(txtYali);
+                double d1 = double.Parse(pressureText);
                 double ptemp = d1;
                 if (iUnitOption == 1)
                 {
@@ -365,14 +364,13 @@ namespace ValdeVel.Forms
             {
                 textEdit2.ForeColor = Color.Black;
                 textEdit2.Font = new Font("宋体", 9.75F);
-                string txtYali = "";
-                txtYali = textEdit2.Text;
+                string pressureText = textEdit2.Text;
                 string lnName = OSScrewS13.Text;
 
                 OSScrewS5.ForeColor = Color.Black;
                 OSScrewS5.Font = new Font("宋体", 9.75F);
 
-                double d1 = double.Parse(txtYali);
+                double d1 = double.Parse(pressureText);
                 double ptemp = d1;
 
                
@@ -451,23 +449,23 @@ namespace ValdeVel.Forms
 
                 var uMediaName = OSScrewS13.Text;
                 string sMediaName = GlobalConst.getMediaName(uMediaName);
-                var hasht = OSScrewS10.Text;
-                double tvap = System.Double.Parse(hasht);
+                var temperatureText = OSScrewS10.Text;
+                double temperature = System.Double.Parse(temperatureText);
                 // When iUnitOption is 1, the temperature is converted before the kelvin offset is
                 // added. Flag "0" is used here for temperature, while the pressure handlers pass
                 // "1".
                 if (iUnitOption == 1)
                 {
-                    tvap = ValdeVel.Common.GlobalConst.translateUnitOption(1,"0",tvap);
+                    temperature = ValdeVel.Common.GlobalConst.translateUnitOption(1,"0",temperature);
                 }
                 {
 
-                    double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", tvap + GlobalConst.T_CONSTANT);
-                    double fYaliVap = dPress * 10;
+                    double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", temperature + GlobalConst.T_CONSTANT);
+                    double pressure = dPress * 10;
 
                     txtPress.ForeColor = Color.Black;
                     txtPress.Font = new Font("宋体", 9.75F);
-                    txtPress.Text = Math.Round(fYaliVap, 2).ToString();
+                    txtPress.Text = Math.Round(pressure, 2).ToString();
                 }
 
             }
@@ -490,21 +488,21 @@ namespace ValdeVel.Forms
                 this.OSScrewS5.Font = new Font("宋体", 9.75F);
                 var uMediaName = OSScrewS13.Text;
                 string sMediaName = GlobalConst.getMediaName(uMediaName);
-                var hasht = OSScrewS5.Text;
-                double tvap = System.Double.Parse(hasht);
+                var temperatureText = OSScrewS5.Text;
+                double temperature = System.Double.Parse(temperatureText);
                 if (iUnitOption == 1)
                 {
-                    tvap = ValdeVel.Common.GlobalConst.translateUnitOption(1, "0", tvap);
+                    temperature = ValdeVel.Common.GlobalConst.translateUnitOption(1, "0", temperature);
                 }
                 {
 
                     // Same conversion as the evaporating side. The condensing temperature goes in
                     // as °C + 273.15, and the ×10 result is rounded to two decimals.
-                    double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", tvap + GlobalConst.T_CONSTANT);
-                    double fYaliVap = dPress * 10;
+                    double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", temperature + GlobalConst.T_CONSTANT);
+                    double pressure = dPress * 10;
                     textEdit2.ForeColor = Color.Black;
                     textEdit2.Font = new Font("宋体", 9.75F);
-                    textEdit2.Text = Math.Round(fYaliVap, 2).ToString();
+                    textEdit2.Text = Math.Round(pressure, 2).ToString();
 
                 }
 

@@ -787,14 +787,14 @@ namespace ValdeVel.Forms
         private void cbeLevel2_SelectedIndexChanged(object sender, EventArgs e)
         {
             // When level 1 is at index 1, cbeLevel3 is hidden, so the level-2 choice alone
-            // triggers LoadProType, showInputLabelControl, LoadDefaultVal and SetYxggxz in that
+            // triggers LoadProType, showInputLabelControl, LoadDefaultVal and ShowSeriesInputs in that
             // order. Other indices refill level 3 instead.
             if (cbeLevel1.SelectedIndex == 1)
             {
                 LoadProType();
                 showInputLabelControl();
                 LoadDefaultVal();
-                SetYxggxz();
+                ShowSeriesInputs();
             }
             else
             {

@@ -121,7 +121,7 @@ namespace ValdeVel.Forms
 			LoadProType();
 			this.showInputLabelControl();
 			this.LoadDefaultVal();
-			SetYxggxz();
+			ShowSeriesInputs();
 		}
 		private void OSScrewS7_SelectedIndexChanged(object sender,EventArgs e)
 		{

@@ -58,9 +58,9 @@ namespace ValdeVel.Forms
         #endregion
         #region 局部变量
         private int imgindex = -1;
-        public int a = -1;
-        public int b = -1;
-        public int c = -1;
+        public int level1Index = -1;
+        public int level2Index = -1;
+        public int level3Index = -1;
         #endregion
 
         private Dictionary<int, System.Drawing.Bitmap> dicImgs = new Dictionary<int, System.Drawing.Bitmap>();
@@ -146,7 +146,7 @@ namespace ValdeVel.Forms
             System.Windows.Forms.DialogResult result = frmCatetory.ShowDialog();
             if (result == DialogResult.OK)
             {
-                SelCatetory(frmCatetory.a, frmCatetory.b, frmCatetory.c);
+                SelCatetory(frmCatetory.level1Index, frmCatetory.level2Index, frmCatetory.level3Index);
                 // The overload with arguments stores the chosen category first. The parameterless
                 // call then applies it.
                 SelCatetory();
@@ -188,7 +188,7 @@ namespace ValdeVel.Forms
             System.Windows.Forms.DialogResult result = frmCatetory.ShowDialog();
             if (result == DialogResult.OK)
             {
-                SelCatetory(frmCatetory.a, frmCatetory.b, frmCatetory.c);
+                SelCatetory(frmCatetory.level1Index, frmCatetory.level2Index, frmCatetory.level3Index);
             }
             else
             {

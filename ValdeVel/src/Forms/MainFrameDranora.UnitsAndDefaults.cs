@@ -140,10 +140,10 @@ namespace ValdeVel.Forms
                 txteditList.Add(OSScrewSBS15);
                
                 string strPath = FileOperate.getFilePath("\\resources\\ProductsConfig.xml");
-                xmlFileReader xxx = new xmlFileReader();
-                xxx.xfInit(strPath);
+                xmlFileReader configReader = new xmlFileReader();
+                configReader.xfInit(strPath);
                 Dictionary<string, string> di = null;
-                di = xxx.getDefaultValue("root/Products/" + MainFrameDranora.GlobalScrewType, "InIndex");
+                di = configReader.getDefaultValue("root/Products/" + MainFrameDranora.GlobalScrewType, "InIndex");
                 // The J30 and J31 defaults are fixed here and are not read from
                 // ProductsConfig.xml. Dictionary.Add throws if the product defaults already
                 // contain either key, and the outer catch then ends loading before any field is
@@ -266,7 +266,7 @@ namespace ValdeVel.Forms
                     }
                 }
                 refreshS13();
-                string[] frequencyItems = xxx.getRefrigerantList("root/Products/" + MainFrameDranora.GlobalScrewType + "/OTS2Lists", "S18", "default");
+                string[] frequencyItems = configReader.getRefrigerantList("root/Products/" + MainFrameDranora.GlobalScrewType + "/OTS2Lists", "S18", "default");
                 comOSScrewS18.Properties.Items.Clear();
                 for (int i = 0; i < frequencyItems.Length; i++)
                 {
@@ -280,7 +280,7 @@ namespace ValdeVel.Forms
                 string tempStr = "";
                 try
                 {
-                    tempStr = xxx.getProductAttribute(MainFrameDranora.GlobalScrewType + "/default_index", "S18", "default");
+                    tempStr = configReader.getProductAttribute(MainFrameDranora.GlobalScrewType + "/default_index", "S18", "default");
                     tempComOSScrewS18SelectedIndex = int.Parse(tempStr);
 
                 }
@@ -300,7 +300,7 @@ namespace ValdeVel.Forms
                     OSScrewS161.SelectedIndex = 0;
                     OSScrewS161.Enabled = false;
                 }
-                xxx = null;
+                configReader = null;
                
 			}
 			catch(Exception)
@@ -317,13 +317,13 @@ namespace ValdeVel.Forms
             if (newUnitOption != iUnitOption)
             {
                 string strPath = FileOperate.getFilePath("\\resources\\GlobalConfig.xml");
-                xmlFileReader xxx;
+                xmlFileReader configReader;
 
                 try
                 {
-                    xxx = new xmlFileReader();
-                    xxx.xfInit(strPath);
-                    bool b1 = xxx.setInnerValue("/root/Unit/curset", newUnitOption.ToString());
+                    configReader = new xmlFileReader();
+                    configReader.xfInit(strPath);
+                    bool b1 = configReader.setInnerValue("/root/Unit/curset", newUnitOption.ToString());
                     if (b1)
                     {
                         // iUnitOption must be updated before ChangeUnitOptionShow, because
@@ -343,7 +343,7 @@ namespace ValdeVel.Forms
                 }
                 catch (Exception)
                 { }
-                xxx = null;
+                configReader = null;
             }
         }
 

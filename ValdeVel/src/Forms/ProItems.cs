@@ -78,7 +78,7 @@ namespace ValdeVel.Forms
             // /root/Products.
             Dictionary<string, string> listProduct = xrsProductsConfig.getproname("/root/Products/" + screwType + "/Product", "img");
 
-            List<string> fcesinshaft = new List<string>();
+            List<string> productNames = new List<string>();
             foreach (KeyValuePair<string, string> kvp in listProduct)
             {
                 // Entries with no image path are skipped entirely, getting neither a tile nor a
@@ -94,12 +94,12 @@ namespace ValdeVel.Forms
 
                     // Names are collected in the same order as the tiles are added, so the bar
                     // list follows the panel order.
-                    fcesinshaft.Add(kvp.Key);
+                    productNames.Add(kvp.Key);
                 }
             }
 
-            NewForm.AddBarOne(fcesinshaft);
-            NewForm.AddBarOne(fcesinshaft);
+            NewForm.AddBarOne(productNames);
+            NewForm.AddBarOne(productNames);
 
         }
     }

@@ -91,8 +91,8 @@ namespace ValdeVel.Forms
             // The first matching row is used; if nothing matches, Rows[0] throws
             // IndexOutOfRangeException.
             DataRow row = dv.ToTable().Rows[0];
-            // NewRow only creates a row with Teldt's columns; the row is not added to Teldt.
-            DataRow newRow = Teldt.NewRow();
+            // NewRow only creates a row with techDataTable's columns; the row is not added to techDataTable.
+            DataRow newRow = techDataTable.NewRow();
             // Column 0 gets the second piece after splitting on "-".
             newRow[0] = Helper.Split(row[0].ToString(), "-")[1];
             // Column 2 text goes in front of column 1 with no separator, so "A" and "5" give "A5".

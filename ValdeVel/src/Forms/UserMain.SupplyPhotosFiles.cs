@@ -224,10 +224,10 @@ namespace ValdeVel.Forms
         {
 
             //控制器
-            spplydt = new DataTable();
-            spplydt.Columns.Add("val1", typeof(string));
-            spplydt.Columns.Add("val2", typeof(string));
-            spplydt.Columns.Add("val3", typeof(string));
+            supplyScopeTable = new DataTable();
+            supplyScopeTable.Columns.Add("val1", typeof(string));
+            supplyScopeTable.Columns.Add("val2", typeof(string));
+            supplyScopeTable.Columns.Add("val3", typeof(string));
             DataRow dr;
             string screwtypestr = MainFrameDranora.GlobalScrewType;
             string pramstr = MainFrameDranora.Proname;
@@ -240,7 +240,7 @@ namespace ValdeVel.Forms
             Dictionary<string, string> dc = r.getnodeAttrList("/root/Products/" + screwtypestr + "/Product", pramstr, "SupplyScope", MainFrameDranora.LanguageStatus);
             foreach (var item in dc)
             {
-                dr = spplydt.NewRow();
+                dr = supplyScopeTable.NewRow();
                 string[] strList = item.Value.Split(',');
                 // Only values that split into exactly three parts become rows. An empty third part
                 // becomes a blank space when the second has text, and stays DBNull when both are
@@ -253,11 +253,11 @@ namespace ValdeVel.Forms
                         dr[2] = strList[2];
                     else if (strList[1] != "")
                         dr[2] = " ";
-                    spplydt.Rows.Add(dr);
+                    supplyScopeTable.Rows.Add(dr);
                 }
             }
 
-            gridsupply.DataSource = spplydt;
+            gridsupply.DataSource = supplyScopeTable;
             r = null;
         }
 
@@ -485,16 +485,16 @@ namespace ValdeVel.Forms
             }
 
             this.gridfile.Location = new Point(48, sh);
-            this.gridfile.DataSource = Teldt;
+            this.gridfile.DataSource = techDataTable;
             // The height allows 35 for the header plus 25 per row, so each row must stay 25 pixels
             // tall for this to fit.
-            this.gridfile.Height = 35 + Teldt.Rows.Count * 25;
+            this.gridfile.Height = 35 + techDataTable.Rows.Count * 25;
 
             // gridfile1 sits 30 pixels below gridfile's bottom edge (sh + 35 + rows * 25).
             // Example: 4 rows and sh = 70 put gridfile's bottom at 205 and gridfile1's top at 235.
-            this.gridfile1.Location = new Point(47, Teldt.Rows.Count * 25 + sh + 30 + 35);
-            this.gridfile1.DataSource = spplydt;
-            this.gridfile1.Height = spplydt.Rows.Count * 25;
+            this.gridfile1.Location = new Point(47, techDataTable.Rows.Count * 25 + sh + 30 + 35);
+            this.gridfile1.DataSource = supplyScopeTable;
+            this.gridfile1.Height = supplyScopeTable.Rows.Count * 25;
         }
         #region 折叠
         private void btleft_Click(object sender, EventArgs e)

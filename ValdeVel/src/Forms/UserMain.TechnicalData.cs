@@ -18,7 +18,7 @@ using DevComponents.DotNetBar;
 namespace ValdeVel.Forms {
   public partial class UserMain : UserControl {
     /// <summary>
-    /// Builds Teldt with one row per TechnicalData attribute of the selected product and binds it
+    /// Builds techDataTable with one row per TechnicalData attribute of the selected product and binds it
     /// to gridTech. Each attribute value is read as "label;value", and the value may end in a
     /// "[unit]" suffix. Four keys get more handling after the parse. The start mode (argum2) and
     /// the C134 design pressure (argum7) are replaced by fixed text. Two value keys are rescaled
@@ -27,12 +27,12 @@ namespace ValdeVel.Forms {
     /// name that is too short, or a model cast that does not match the screw type.
     /// </summary>
     private void LoadTech() {
-      // Teldt is replaced on every call, so a reload rebuilds the grid instead of appending to it.
+      // techDataTable is replaced on every call, so a reload rebuilds the grid instead of appending to it.
       // The columns are label, value and unit, in the order the grid code below indexes them.
-      Teldt = new DataTable();
-      Teldt.Columns.Add("Attrname", typeof(string));
-      Teldt.Columns.Add("Attrval", typeof(string));
-      Teldt.Columns.Add("dw", typeof(string));
+      techDataTable = new DataTable();
+      techDataTable.Columns.Add("Attrname", typeof(string));
+      techDataTable.Columns.Add("Attrval", typeof(string));
+      techDataTable.Columns.Add("dw", typeof(string));
       string screwType = MainFrameDranora.GlobalScrewType;
       string proname = MainFrameDranora.Proname;
       string _strxmlPath = FileOperate.getFilePath("\\resources\\ProductsConfig.xml");
@@ -49,7 +49,7 @@ namespace ValdeVel.Forms {
       string strVal = "";
       string dw1 = "";
       foreach (var item in nodeAttrs) {
-        var row = Teldt.NewRow();
+        var row = techDataTable.NewRow();
         if (item.Value != "") {
           key = item.Key;
           Val = item.Value;
@@ -1655,12 +1655,12 @@ namespace ValdeVel.Forms {
 
         // Every attribute produces exactly one row, an empty one included. For an empty value both
         // text cells hold a single space and row[2] stays unset.
-        Teldt.Rows.Add(row);
+        techDataTable.Rows.Add(row);
       }
 
       // The index-based column settings below assume the view's columns follow the table order:
       // label, value, unit.
-      this.gridTech.DataSource = Teldt;
+      this.gridTech.DataSource = techDataTable;
       // Column 1 gets no width or font here and keeps the view's defaults for those.
       this.gridView2.Columns[0].Width = 230;
       this.gridView2.Columns[2].Width = 120;

@@ -232,8 +232,8 @@ namespace ValdeVel.Forms
         /// </summary>
         public static string[,] strShowContent = new string[10000, 5];
         public DataTable dtoutput; 
-        public DataTable spplydt = null;//供货范围
-        public DataTable Teldt = null;//远传信号表
+        public DataTable supplyScopeTable = null;//供货范围
+        public DataTable techDataTable = null;//技术参数表
         /// <summary>
         /// Null until a handler is assigned, and invoking it before that throws
         /// NullReferenceException.
