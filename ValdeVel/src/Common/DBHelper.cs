@@ -219,7 +219,7 @@ namespace ValdeVel.Common
 								empty2 = empty2.Replace("'", "\\'");
 								if ((text2 == "argum2" && text3 != "SS5Crew") || (text2 == "argum3" && text3 == "SS5Crew"))
 								{
-									if ("SW5L020,SW5L025,SW5L030,SW5L040,SW5L050,SPT42-11L,SPT42-11H,SPT42-14L,SPT42-14H,SPT42-18L,SPT42-18H,SPT42-22L,SPT42-22H,SPT42-26L,SPT42-26H,SPS42-29,SPS42-35,SPS42-41,SPS42-48".IndexOf(ename) > -1)
+									if (GlobalConst.startPWTypes.IndexOf(ename) > -1)
 									{
 										if (language == "English")
 										{

@@ -78,7 +78,7 @@ namespace ValdeVel.Common
                 string remoteVersion = GetTheLastUpdateVersion(localXmlFile);
                 LogBasic.WriteLogFile("远程服务器版本：" + remoteVersion);
 
-                string curVersion = "2.03078";
+                string curVersion = GlobalConst.Version_Num;
                 LogBasic.WriteLogFile("本地版本：" + curVersion);
 
                 int bUpdateMain = 0;
@@ -210,7 +210,7 @@ namespace ValdeVel.Common
                 Splash.PROGRESSBARVALUE = 10;
                 
                 string remoteVersion =  GetTheLastUpdateVersion(localXmlFile);
-                string curVersion =  "2.03078";
+                string curVersion = GlobalConst.Version_Num;
                 
 
                 float fcurVersion;

@@ -306,7 +306,7 @@ namespace ValdeVel.Forms
             // The splash is closed only after all loading steps above have run.
             CloseLoadingHandle();
 
-            this.Text = "Priveza V2.0.7";
+            this.Text = GlobalConst.AppNameName + " V" + GlobalConst.SOFT_VERSION;
 
             this.flagAllModels = 1;
             this.ckbShowResult.Checked = false;

@@ -59,7 +59,7 @@ namespace ValdeVel.Forms
                         {
                         // Membership is tested by position in this comma-joined text, not by
                         // splitting it, so any tmodel contained in the text matches.
-                        if ("SW5L020,SW5L025,SW5L030,SW5L040,SW5L050,SPT42-11L,SPT42-11H,SPT42-14L,SPT42-14H,SPT42-18L,SPT42-18H,SPT42-22L,SPT42-22H,SPT42-26L,SPT42-26H,SPS42-29,SPS42-35,SPS42-41,SPS42-48".IndexOf(tmodel) > -1)
+                        if (ValdeVel.Common.GlobalConst.startPWTypes.IndexOf(tmodel) > -1)
                         {
                             if (value.IndexOf("部分绕组") > -1)
                             {

@@ -96,7 +96,7 @@ namespace ValdeVel.Forms
             #endregion
             // The Excel report uses this fixed text, while the Word report reads the assembly
             // version. The two reports can therefore show different versions.
-            string dateVersion = "V2.0.7";
+            string dateVersion = "V" + ValdeVel.Common.GlobalConst.SOFT_VERSION;
                 cell[intRow, 1].PutValue(IniFileReader.Reader("output_Proname", "压缩机型号:"));
             cell[intRow, 2].PutValue(MainFrameDranora.Proname);
             cell[intRow, 1].SetStyle(styleLock);

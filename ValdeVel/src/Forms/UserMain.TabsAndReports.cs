@@ -254,7 +254,7 @@ namespace ValdeVel.Forms
                 }
                 write.MoveToDocumentEnd();
                 write.ParagraphFormat.Alignment = Aspose.Words.ParagraphAlignment.Left;
-                string version = "V2.0.7";
+                string version = "V" + ValdeVel.Common.GlobalConst.SOFT_VERSION;
                 write.Writeln(SyneMex.Common.IniFileReader.Reader("output_Proname", "压缩机型号：") + MainFrameDranora.Proname);
                 write.Writeln(SyneMex.Common.IniFileReader.Reader("output_softver", "软件版本：") + " Priveza " + version);
                 write.Writeln(SyneMex.Common.IniFileReader.Reader("output_date", "日期：") + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
@@ -471,7 +471,7 @@ namespace ValdeVel.Forms
                 cells.SetColumnWidthPixel(2, 100);
                 int r = 0;
 
-                string version = "V2.0.7";
+                string version = "V" + ValdeVel.Common.GlobalConst.SOFT_VERSION;
                 cells[r++, 0].PutValue("".PadRight(60, '*'));
                 cells[r, 0].PutValue(SyneMex.Common.IniFileReader.Reader("output_Proname", "压缩机型号："));
                 cells[r++, 1].PutValue(MainFrameDranora.Proname);
