@@ -45,8 +45,8 @@ namespace ValdeVel.Common
 
             try
             {
-                url = "http://203.0.113.10:8802/softAutoUpdate/PrivezaV2/";
-                MAINEXEFILE = "Priveza_setup.msi";
+                url = GlobalConst.URL;
+                MAINEXEFILE = GlobalConst.UpdateFileName;
 
 
                 System.Threading.Thread.Sleep(iSleep);
@@ -135,7 +135,7 @@ namespace ValdeVel.Common
                         Splash.Status = "关闭当前程序...";
                         System.Threading.Thread.Sleep(1000);
 
-                        string strProessNamePriveza = "Priveza";
+                        string strProessNamePriveza = GlobalConst.AppNameName;
                         if (strProessNamePriveza != "")
                         {
                             killProcess(strProessNamePriveza);
@@ -179,8 +179,8 @@ namespace ValdeVel.Common
 
             try
             {
-                url = "http://203.0.113.10:8802/softAutoUpdate/PrivezaV2/";
-                MAINEXEFILE = "Priveza_setup.msi";
+                url = GlobalConst.URL;
+                MAINEXEFILE = GlobalConst.UpdateFileName;
 
 
                 System.Threading.Thread.Sleep(iSleep);
@@ -269,7 +269,7 @@ namespace ValdeVel.Common
                 Splash.Status = "关闭当前程序...";
                 System.Threading.Thread.Sleep(1000);
 
-                string strProessNamePriveza = "Priveza";
+                string strProessNamePriveza = GlobalConst.AppNameName;
                 if (strProessNamePriveza!="")
                 {
                     killProcess(strProessNamePriveza);
