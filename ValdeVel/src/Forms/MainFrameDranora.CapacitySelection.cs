@@ -23,25 +23,26 @@ namespace ValdeVel.Forms
     {
          #region 通过计算求机组型号
         /// <summary>
-        /// Finds the first candidate model that reaches at least 95% of the required capacity `obj`
+        /// Finds the first candidate model that reaches at least 95% of `requiredCapacity`
         /// under the conditions in `inputs`, then reports the result and highlights the row. It
         /// always hides pictureBox1, appends one line to um.rtbAlarm, tries to select a grid row,
         /// and sets RowState and Proname. `inputs` must hold at least 20 entries for most product
         /// types. Parsing errors (FormatException, IndexOutOfRangeException) are not caught here
         /// and reach the caller.
         /// </summary>
-        private int ShowProItemS(double obj, string[] inputs)
+        private int ShowProItemS(double requiredCapacity, string[] inputs)
         {
               
-            // Acceptance threshold. For example, obj = 200 gives objC = 190, so a model whose J5
-            // is 192 is recommended even though it is below 200. With obj = 0 the threshold is 0,
-            // and the first candidate without tips and with non-negative J5 is accepted.
-            double objC = obj * 0.95;//制冷量下限
+            // Acceptance threshold. For example, requiredCapacity = 200 gives minCapacity = 190, so a
+            // model whose J5 is 192 is recommended even though it is below 200. With
+            // requiredCapacity = 0 the threshold is 0, and the first candidate without tips and with
+            // non-negative J5 is accepted.
+            double minCapacity = requiredCapacity * 0.95;//制冷量下限
             
 
             // Holds the J5 result of the last evaluated candidate. It stays 0 when GlobalScrewType
             // matches none of the branches below, because then no model runs.
-            double PreEva = 0; //工况时计算主机制冷量;
+            double capacity = 0; //工况时计算主机制冷量;
             #region
             // Every model instance is built from this product configuration file.
             string xmlresourseType = FileOperate.getFilePath("\\resources\\ProductsConfig.xml");
@@ -74,7 +75,7 @@ namespace ValdeVel.Forms
           
             // Only one of the following branches can match, since each compares the same string
             // against a different literal. If none matches, every model stays null and only the
-            // capacity check against PreEva = 0 remains in the loop.
+            // capacity check against capacity = 0 remains in the loop.
             if (GlobalScrewType == "SW5LCrew")
             {
                 SW5LCrew = new SW5LCrew_Model(xmlresourseType);
@@ -660,7 +661,7 @@ namespace ValdeVel.Forms
                     SW5LCrew.getAllOutIndexs(FileOperate.getCurPath());
                     // J5 is read before the tip check, but a candidate with tips never reaches the
                     // capacity comparison.
-                    PreEva = SW5LCrew.J5;
+                    capacity = SW5LCrew.J5;
                     // Any tip text ends the whole search with 2, even when this or a later
                     // candidate would meet the capacity. The tip check therefore has to stay ahead
                     // of the capacity check.
@@ -674,7 +675,7 @@ namespace ValdeVel.Forms
                 {
                     // When the refrigerant name contains "R290" (case-insensitive), candidates
                     // outside the R290 device list are skipped. A skipped candidate neither
-                    // updates PreEva nor can be recommended. If every candidate is skipped, the
+                    // updates capacity nor can be recommended. If every candidate is skipped, the
                     // result stays 3.
                     if (SRCScrew.S13.ToUpper().IndexOf("R290") > -1 && FlowNO.isInDeviceListForR290Realize(proItem) == 0)
                     {
@@ -683,7 +684,7 @@ namespace ValdeVel.Forms
 
                     SRCScrew.S1 = proItem;
                     SRCScrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = SRCScrew.J5;
+                    capacity = SRCScrew.J5;
                     if (SRCScrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -701,7 +702,7 @@ namespace ValdeVel.Forms
 
                     SRCScrew.S1 = proItem;
                     SRCScrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = SRCScrew.J5;
+                    capacity = SRCScrew.J5;
                     if (SRCScrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -718,7 +719,7 @@ namespace ValdeVel.Forms
                     }
                     SRCSHcrew.S1 = proItem;
                     SRCSHcrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = SRCSHcrew.J5;
+                    capacity = SRCSHcrew.J5;
                     if (SRCSHcrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -729,7 +730,7 @@ namespace ValdeVel.Forms
                 {
                     SRCSZHcrew.S1 = proItem;
                     SRCSZHcrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = SRCSZHcrew.J5;
+                    capacity = SRCSZHcrew.J5;
                     if (SRCSZHcrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -740,7 +741,7 @@ namespace ValdeVel.Forms
                 {
                     SRCSZLcrew.S1 = proItem;
                     SRCSZLcrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = SRCSZLcrew.J5;
+                    capacity = SRCSZLcrew.J5;
                     if (SRCSZLcrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -755,7 +756,7 @@ namespace ValdeVel.Forms
                     }
                     SRCSExcrew.S1 = proItem;
                     SRCSExcrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = SRCSExcrew.J5;
+                    capacity = SRCSExcrew.J5;
                     if (SRCSExcrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -766,7 +767,7 @@ namespace ValdeVel.Forms
                 {
                     SRCSWcrew.S1 = proItem;
                     SRCSWcrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = SRCSWcrew.J5;
+                    capacity = SRCSWcrew.J5;
                     if (SRCSWcrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -777,7 +778,7 @@ namespace ValdeVel.Forms
                 {
                     SRCSWExcrew.S1 = proItem;
                     SRCSWExcrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = SRCSWExcrew.J5;
+                    capacity = SRCSWExcrew.J5;
                     if (SRCSWExcrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -788,7 +789,7 @@ namespace ValdeVel.Forms
                 {
                     C134Screw.S1 = proItem;
                     C134Screw.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = C134Screw.J5;
+                    capacity = C134Screw.J5;
                     if (C134Screw.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -799,7 +800,7 @@ namespace ValdeVel.Forms
                 {
                     C134SExcrew.S1 = proItem;
                     C134SExcrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = C134SExcrew.J5;
+                    capacity = C134SExcrew.J5;
                     if (C134SExcrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -810,7 +811,7 @@ namespace ValdeVel.Forms
                 {
                     C134SLcrew.S1 = proItem;
                     C134SLcrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = C134SLcrew.J5;
+                    capacity = C134SLcrew.J5;
                     if (C134SLcrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -821,7 +822,7 @@ namespace ValdeVel.Forms
                 {
                     C134SLExcrew.S1 = proItem;
                     C134SLExcrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = C134SLExcrew.J5;
+                    capacity = C134SLExcrew.J5;
                     if (C134SLExcrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -832,7 +833,7 @@ namespace ValdeVel.Forms
                 {
                     C134SRcrew.S1 = proItem;
                     C134SRcrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = C134SRcrew.J5;
+                    capacity = C134SRcrew.J5;
                     if (C134SRcrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -843,7 +844,7 @@ namespace ValdeVel.Forms
                 {
                     C134SRExcrew.S1 = proItem;
                     C134SRExcrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = C134SRExcrew.J5;
+                    capacity = C134SRExcrew.J5;
                     if (C134SRExcrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -854,7 +855,7 @@ namespace ValdeVel.Forms
                 {
                     C134SWcrew.S1 = proItem;
                     C134SWcrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = C134SWcrew.J5;
+                    capacity = C134SWcrew.J5;
                     if (C134SWcrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -865,7 +866,7 @@ namespace ValdeVel.Forms
                 {
                     C134SWExcrew.S1 = proItem;
                     C134SWExcrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = C134SWExcrew.J5;
+                    capacity = C134SWExcrew.J5;
                     if (C134SWExcrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -876,7 +877,7 @@ namespace ValdeVel.Forms
                 {
                     SW3Lcrew.S1 = proItem;
                     SW3Lcrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = SW3Lcrew.J5;
+                    capacity = SW3Lcrew.J5;
                     if (SW3Lcrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -887,7 +888,7 @@ namespace ValdeVel.Forms
                 {
                     SW3Hcrew.S1 = proItem;
                     SW3Hcrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = SW3Hcrew.J5;
+                    capacity = SW3Hcrew.J5;
                     if (SW3Hcrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -898,7 +899,7 @@ namespace ValdeVel.Forms
                 {
                     SPcrew.S1 = proItem;
                     SPcrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = SPcrew.J5;
+                    capacity = SPcrew.J5;
                     if (SPcrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -909,7 +910,7 @@ namespace ValdeVel.Forms
                 {
                     SPScrew.S1 = proItem;
                     SPScrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = SPScrew.J5;
+                    capacity = SPScrew.J5;
                     if (SPScrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -920,7 +921,7 @@ namespace ValdeVel.Forms
                 {
                     SPMcrew.S1 = proItem;
                     SPMcrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = SPMcrew.J5;
+                    capacity = SPMcrew.J5;
                     if (SPMcrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -931,7 +932,7 @@ namespace ValdeVel.Forms
                 {
                     SBcrew.S1 = proItem;
                     SBcrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = SBcrew.J5;
+                    capacity = SBcrew.J5;
                     if (SBcrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
@@ -942,15 +943,15 @@ namespace ValdeVel.Forms
                 {
                     SPTScrew.S1 = proItem;
                     SPTScrew.getAllOutIndexs(FileOperate.getCurPath());
-                    PreEva = SPTScrew.J5;
+                    capacity = SPTScrew.J5;
                     if (SPTScrew.strTipsChinese.Length > 0)
                     {
                         intreturn = 2;
                         break;
                     }
                 }
-                // The comparison is inclusive, so with obj = 100 a J5 of exactly 95.0 is accepted.
-                if (PreEva >= objC)
+                // The comparison is inclusive, so with requiredCapacity = 100 a J5 of exactly 95.0 is accepted.
+                if (capacity >= minCapacity)
                 {
                     // This assignment is the only place resstr gets its final value, and intreturn
                     // = 1 is set together with it.
