@@ -179,8 +179,8 @@ namespace ValdeVel.Forms
                     coefficients[2, CC] = aa.Substring(4);
                     CC++;
                 }
-                // Transposes the grid so column c of coefficients goes to sheet row c + 1. Pta C3 (coefficients[1,
-                // 3]) lands in C5, and the eleven entries fill rows 2..12.
+                // Transposes the grid so column c of coefficients goes to sheet row c + 1. Pta C3
+                // (coefficients[1, 3]) lands in C5, and the eleven entries fill rows 2..12.
                 for (int row = 1; row < coefficients.GetLength(1) + 1; row++)
                 {
                     cells[row, 1].PutValue(coefficients[0, row - 1]);
