@@ -318,7 +318,8 @@ namespace ValdeVel.Tests
             });
 
             Assert.Equal(10, UserMain.strShowContent.GetLength(0));
-            Assert.Equal(new[] { "Browse For Folder" }, boxes);
+            // no PDF was written, so none is opened or offered for copying
+            Assert.Empty(boxes);
         }
 
         [Fact]

@@ -289,9 +289,11 @@ namespace ValdeVel.Forms
             DirectoryInfo theFolder = new DirectoryInfo(tempPath);
             string resFilePathdoc = theFolder.FullName + "/Results.doc";
             string resFilePath = theFolder.FullName + "/Results.pdf";
-            // The returned string is not consulted, so the open or copy step below runs whether or
-            // not the export succeeded.
-            WordConvertTOPDF(resFilePathdoc, resFilePath);
+            // Empty means the PDF was written; otherwise there is nothing to open or copy.
+            if (WordConvertTOPDF(resFilePathdoc, resFilePath) != string.Empty)
+            {
+                return;
+            }
             
             //导出pdf或另存
             try
