@@ -173,6 +173,12 @@ namespace ValdeVel.Tests
             Assert.Equal(new[] { "排气量", "113", "[m³/h]" }, rows[0]);
             Assert.Equal(new[] { "电源", "400/3/50", "[V/ph/Hz]" }, rows[3]);
             Assert.Equal("38/52", rows[4][1]);
+
+            MainFrameDranora.iUnitOption = 1;
+            Load();
+            string[] design = Rows(Get<GridView>("gridView2"))[6];
+            Assert.Equal("[psig]", design[2]);
+            Assert.DoesNotContain("[", design[1]);
         }
 
         [Fact]

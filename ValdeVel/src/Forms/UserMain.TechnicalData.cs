@@ -1643,9 +1643,8 @@ namespace ValdeVel.Forms {
             catch (Exception) {
               row[1] = a4;
             }
-            // The bracketed suffix is appended even after the fallback. Only row[1] is rewritten
-            // here, so row[2] still holds the unit stored by the first parse.
-            row[1] =row[1] + "["+ValdeVel.Common.GlobalConst.getUnitOption(MainFrameDranora.iUnitOption, "1")+"]";
+            // The unit column takes the converted unit, even after the fallback.
+            row[2] = "["+ValdeVel.Common.GlobalConst.getUnitOption(MainFrameDranora.iUnitOption, "1")+"]";
           }
         }
         else {
