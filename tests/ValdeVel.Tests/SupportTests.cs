@@ -59,6 +59,21 @@ namespace ValdeVel.Tests
         }
 
         [Fact]
+        public void PicControlKeepsTheSizeItIsGiven()
+        {
+            using (var form = new Form())
+            using (var pic = new ValdeVel.Forms.PicControl { FromImage = new System.Drawing.Bitmap(20, 10) })
+            {
+                form.Controls.Add(pic);
+                pic.Size = new System.Drawing.Size(300, 200);
+                form.Show();
+                pic.Refresh();
+                Application.DoEvents();
+                Assert.Equal(new System.Drawing.Size(300, 200), pic.Size);
+            }
+        }
+
+        [Fact]
         public void RegisterOpRefusesAMissingRegistrationFile()
         {
             Assert.Equal("-1", RegisterOp.GetRegFile(Path.Combine(LibraryTests.NewDir(), "reg.ini")));

@@ -14,13 +14,12 @@ namespace ValdeVel.Forms
         public PicControl()
         {
             this.DoubleBuffered = true;
+            this.Size = new System.Drawing.Size(207, 146);
         }
 
         protected override void OnPaint(PaintEventArgs pe)
         {
             base.OnPaint(pe);
-            // Reset on every paint, even while no picture is assigned.
-            this.Size = new System.Drawing.Size(207, 146);
             if (FromImage == null)
             {
                 return;
