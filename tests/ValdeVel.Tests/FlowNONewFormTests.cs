@@ -194,6 +194,24 @@ namespace ValdeVel.Tests
         }
 
         [Fact]
+        public void RecuperatorSetsS21FiveKelvinAboveS10()
+        {
+            using (var um = new UserMain())
+            {
+                FlowNO f = FlowNOOf(um);
+                MainFrameDranora.iUnitOption = 1;
+                f.OSScrewS10.Text = "32";
+                f.OSScrewSB20Name.Checked = true;
+                Assert.Equal(41, double.Parse(f.OSScrewS21.Text), 6);
+
+                f.OSScrewSB20Name.Checked = false;
+                f.OSScrewS10.Text = "";
+                f.OSScrewSB20Name.Checked = true;
+                Assert.Equal(41, double.Parse(f.OSScrewS21.Text), 6);
+            }
+        }
+
+        [Fact]
         public void AFieldThatIsNoNumberShowsTheInputErrorInTheMainWindowsLanguage()
         {
             using (var um = new UserMain())

@@ -184,12 +184,16 @@ namespace ValdeVel.Forms
 				OSScrewJ46.Visible = true;
 				OSScrewJ46Unit.Visible = true;
 
-				double nBendTemp = double.Parse(OSScrewS10.Text);
+				double nBendTemp;
+				if (!double.TryParse(OSScrewS10.Text, out nBendTemp))
+				{
+					return;
+				}
 				if (NewForm.iUnitOption == 1)
 				{
-					nBendTemp = ValdeVel.Common.GlobalConst.translateUnitOption(0, "0", nBendTemp);
-					nBendTemp += 5.00;
 					nBendTemp = ValdeVel.Common.GlobalConst.translateUnitOption(1, "0", nBendTemp);
+					nBendTemp += 5.00;
+					nBendTemp = ValdeVel.Common.GlobalConst.translateUnitOption(0, "0", nBendTemp);
 					OSScrewS21.Text = nBendTemp.ToString();
 				}
 				else
