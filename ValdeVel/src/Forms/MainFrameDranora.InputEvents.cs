@@ -254,6 +254,10 @@ namespace ValdeVel.Forms
                     // multiplied by 10 and rounded to two places, so 0.35123 becomes 3.51.
                     double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", temperature + GlobalConst.T_CONSTANT);
                     double pressure = dPress * 10;
+                    if (iUnitOption == 1)
+                    {
+                        pressure = ValdeVel.Common.GlobalConst.translateUnitOption(0, "1", pressure);
+                    }
                     txtPress.ForeColor = Color.Black;
                     txtPress.Font = new Font("宋体", 9.75F);
                     txtPress.Text = Math.Round(pressure, 2).ToString();
@@ -301,6 +305,10 @@ namespace ValdeVel.Forms
                 {
                     double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", temperature + GlobalConst.T_CONSTANT);
                     double pressure = dPress * 10;
+                    if (iUnitOption == 1)
+                    {
+                        pressure = ValdeVel.Common.GlobalConst.translateUnitOption(0, "1", pressure);
+                    }
                     textEdit2.ForeColor = Color.Black;
                     textEdit2.Font = new Font("宋体", 9.75F);
                     textEdit2.Text = Math.Round(pressure, 2).ToString();
@@ -462,6 +470,10 @@ namespace ValdeVel.Forms
 
                     double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", temperature + GlobalConst.T_CONSTANT);
                     double pressure = dPress * 10;
+                    if (iUnitOption == 1)
+                    {
+                        pressure = ValdeVel.Common.GlobalConst.translateUnitOption(0, "1", pressure);
+                    }
 
                     txtPress.ForeColor = Color.Black;
                     txtPress.Font = new Font("宋体", 9.75F);
@@ -500,6 +512,10 @@ namespace ValdeVel.Forms
                     // as °C + 273.15, and the ×10 result is rounded to two decimals.
                     double dPress = refprop.Pressure(sMediaName, "Tvap", "SI", temperature + GlobalConst.T_CONSTANT);
                     double pressure = dPress * 10;
+                    if (iUnitOption == 1)
+                    {
+                        pressure = ValdeVel.Common.GlobalConst.translateUnitOption(0, "1", pressure);
+                    }
                     textEdit2.ForeColor = Color.Black;
                     textEdit2.Font = new Font("宋体", 9.75F);
                     textEdit2.Text = Math.Round(pressure, 2).ToString();
